@@ -1,0 +1,23 @@
+namespace Cylavik.DTS.Core.Common
+{
+    public class CompareOperator
+    {
+        #region Constants
+
+        /// <summary>
+        /// Values are SQL operator text; BETWEEN takes two operands, IN a list, and inequality is
+        /// written "&lt;&gt;".
+        /// </summary>
+        public const string BT = "BETWEEN";
+        public const string EQ = "=";
+        public const string GT = ">";
+        public const string GT_OR_EQ = ">=";
+        public const string IN = "IN";
+        public const string LIKE = "LIKE";
+        public const string LT = "<";
+        public const string LT_OR_EQ = "<=";
+        public const string NOT_EQ = "<>";
+
+        #endregion
+    }
+}

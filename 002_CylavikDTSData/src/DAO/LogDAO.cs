@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Cylavik.DTS.Data.Model;
+using System.Data.Objects;
+using Cylavik.DTS.Core.DAO;
+
+namespace Cylavik.DTS.Data.DAO
+{
+    /// <summary>
+    /// Every list query here returns null instead of an empty list when no row matches, so callers
+    /// must check for null.
+    /// </summary>
+    public class LogDAO : BaseDAO<DTSEntities, DTS_LOG>
+    {
+        //global
+        public List<DTS_LOG> GetAllLog()
+        {
+            // Sorted newest first by Create_Date, so entries with equal dates have no fixed order
+            // among themselves.
+            ObjectSet<DTS_LOG> log = ObjectContext.DTS_LOG;
+
+            var queryLog = from c in log select c;
+            if (queryLog.Count() > 0)
+                return queryLog.OrderByDescending(p => p.Create_Date).ToList();
+
+            return null;
+        }
+        //logbyaction
+        public List<DTS_LOG> GetAllLog(string action)
+        {
+            // Both sides are lowercased, so the action match ignores case; a null action throws
+            // when the query is built.
+            var queryLog = from c in ObjectContext.DTS_LOG 
+                           where c.Action.ToLower() == action.ToLower() 
+                           select c;
+            if (queryLog.Count() > 0)
+                return queryLog.OrderByDescending(p => p.Create_Date).ToList();
+
+            return null;
+        }
+
+        //bygiatri
+        public DTS_LOG GetById(int id)
+        {
+            // The count check costs one extra query, and on no match the result is null just as
+            // FirstOrDefault alone would give.
+            var queryLog = ObjectContext.DTS_LOG.Where(c => c.Id == id);
+
+            if (queryLog.Count() > 0)
+                return queryLog.FirstOrDefault();
+
+            return null;
+        }
+        //deleteById
+        public void DeleteById(int id)
+        {
+            // Opens the connection by hand and nothing here closes it, so calling this twice on
+            // one context meets an already open connection.
+            ObjectContext.Connection.Open();
+            var queryLog = ObjectContext.DTS_LOG.Where(c => c.Id == id);
+            // An unknown id does nothing and raises no error.
+            if (queryLog.Count() > 0)
+            {
+                ObjectContext.DeleteObject(queryLog.FirstOrDefault());
+                ObjectContext.SaveChanges();
+            }
+
+
+        }
+
+        //date
+        public List<DTS_LOG> GetAllLog(DateTime tungay, DateTime denngay)
+        {
+
+            // Both bounds are inclusive and compare the full date and time, so a denngay at
+            // midnight leaves out later entries on that day.
+            var queryLog = from c in ObjectContext.DTS_LOG where (c.Create_Date >= tungay && c.Create_Date <= denngay) select c;
+
+            if (queryLog.Count() > 0)
+                return queryLog.OrderByDescending(p => p.Create_Date).ToList();
+
+            return null;
+        }
+    }
+}
