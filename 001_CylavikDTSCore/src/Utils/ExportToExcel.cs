@@ -177,16 +177,20 @@ namespace Cylavik.DTS.Core.Utils
 
             myExcelApplication.ActiveWorkbook.SaveAs(pFullPath_toExport, 1, null, null, null, null, XlSaveAsAccessMode.xlNoChange, null, null, null, null, null);
 
-            // The workbooks are closed, the COM objects released and Excel quit before the garbage
-            // is collected twice around the finalizer wait, so the Excel process can exit.
+            // The workbooks are closed, the COM objects released (when Excel is reached through COM)
+            // and Excel quit before the garbage is collected twice around the finalizer wait, so
+            // the Excel process can exit.
             myExcelApplication.Workbooks.Close();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorksheet);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelWorksheet))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorksheet);
             myExcelWorksheet = null;
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorkbook);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelWorkbook))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorkbook);
             myExcelWorkbook = null;
             myExcelApplication.Quit();
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelApplication);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelApplication))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelApplication);
             myExcelApplication = null;
             GC.Collect();
             GC.WaitForPendingFinalizers();

@@ -52,5 +52,28 @@ namespace Cylavik.DTS.Data.DAO
                 return queryable.OrderBy(p => p.Name).ToList();
             else return null;
         }
+        /// <summary>
+        /// True when one of the user's roles is linked to the form with this Form_Name.
+        /// </summary>
+        public bool CheckUser_Form(int userid, string form_name)
+        {
+            var listItem = ObjectContext.DTS_USER
+                .SelectMany(u => u.DTS_ROLE, (u, dtsRole) => new { u, dtsRole })
+                .SelectMany(h => h.dtsRole.DTS_FORM, (h, dtsForm) => new { h.u, dtsForm })
+                .Where(h => h.u.Id == userid && h.dtsForm.Form_Name == form_name);
+            return listItem.Count() > 0;
+        }
+        /// <summary>
+        /// True when one of the user's roles is linked to the function of this form with this
+        /// Func_Name.
+        /// </summary>
+        public bool CheckUser_Func(int userid, int form_id, string func_name)
+        {
+            var listItem = ObjectContext.DTS_USER
+                .SelectMany(u => u.DTS_ROLE, (u, dtsRole) => new { u, dtsRole })
+                .SelectMany(h => h.dtsRole.DTS_FUNCTION, (h, dtsFunc) => new { h.u, dtsFunc })
+                .Where(h => h.u.Id == userid && h.dtsFunc.FormId == form_id && h.dtsFunc.Func_Name == func_name);
+            return listItem.Count() > 0;
+        }
     }
 }

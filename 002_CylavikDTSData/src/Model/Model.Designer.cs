@@ -4,6 +4,25 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_FUNCTION_DTS_FORM", "DTS_FORM", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_FORM), "DTS_FUNCTION", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_FUNCTION), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LICENSE_DTS_BRANCH", "DTS_BRANCH", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_BRANCH), "DTS_LICENSE", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LICENSE), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_DTS_USER", "DTS_USER", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_USER), "DTS_LOG", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANFER_DETAIL_DTS_BRANCH", "DTS_BRANCH", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_BRANCH), "DTS_LOG_TRANFER_DETAIL", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANFER_DETAIL), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANFER_DETAIL_DTS_BRANCH1", "DTS_BRANCH", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_BRANCH), "DTS_LOG_TRANFER_DETAIL", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANFER_DETAIL), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANFER_DETAIL_DTS_LOG_TRANSFER", "DTS_LOG_TRANSFER", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANSFER), "DTS_LOG_TRANFER_DETAIL", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANFER_DETAIL), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANFER_DETAIL_DTS_USER", "DTS_USER", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_USER), "DTS_LOG_TRANFER_DETAIL", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANFER_DETAIL), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANSFER_DTS_BRANCH", "DTS_BRANCH", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_BRANCH), "DTS_LOG_TRANSFER", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANSFER), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANSFER_DTS_BRANCH1", "DTS_BRANCH", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_BRANCH), "DTS_LOG_TRANSFER", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANSFER), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANSFER_DTS_PROCESS", "DTS_PROCESS", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_PROCESS), "DTS_LOG_TRANSFER", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANSFER), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "FK_DTS_LOG_TRANSFER_DTS_USER", "DTS_USER", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Cylavik.DTS.Data.Model.DTS_USER), "DTS_LOG_TRANSFER", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_LOG_TRANSFER), true)]
+[assembly: EdmRelationshipAttribute("DTSModel", "DTS_ROLE_FORM", "DTS_FORM", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_FORM), "DTS_ROLE", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_ROLE))]
+[assembly: EdmRelationshipAttribute("DTSModel", "DTS_ROLE_FUNC", "DTS_FUNCTION", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_FUNCTION), "DTS_ROLE", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_ROLE))]
+[assembly: EdmRelationshipAttribute("DTSModel", "DTS_USER_ROLE", "DTS_ROLE", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_ROLE), "DTS_USER", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Cylavik.DTS.Data.Model.DTS_USER))]
+
+#endregion
+
 namespace Cylavik.DTS.Data.Model
 {
         #region Entities

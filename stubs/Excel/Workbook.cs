@@ -1,0 +1,74 @@
+// Stand-in for an Excel workbook of one sheet: SaveAs writes it as SpreadsheetML 2003 XML, which
+// Excel and LibreOffice open.
+using System.Globalization;
+using System.Xml;
+
+namespace Microsoft.Office.Interop.Excel
+{
+    public class Workbook
+    {
+        private const string Ss = "urn:schemas-microsoft-com:office:spreadsheet";
+        private readonly Worksheet sheet;
+
+        internal Workbook(Worksheet sheet)
+        {
+            this.sheet = sheet;
+        }
+
+        public object ActiveSheet
+        {
+            get { return sheet; }
+        }
+
+        public void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword,
+            object ReadOnlyRecommended, object CreateBackup, XlSaveAsAccessMode AccessMode, object ConflictResolution,
+            object AddToMru, object TextCodepage, object TextVisualLayout, object Local)
+        {
+            using (XmlWriter w = XmlWriter.Create((string)Filename, new XmlWriterSettings { Indent = true }))
+            {
+                w.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
+                w.WriteStartElement("Workbook", Ss);
+                w.WriteAttributeString("xmlns", "ss", null, Ss);
+                if (sheet.AutoFormatted)
+                {
+                    w.WriteStartElement("Styles", Ss);
+                    w.WriteStartElement("Style", Ss);
+                    w.WriteAttributeString("ID", Ss, "Header");
+                    w.WriteStartElement("Font", Ss);
+                    w.WriteAttributeString("Bold", Ss, "1");
+                    w.WriteEndElement();
+                    w.WriteEndElement();
+                    w.WriteEndElement();
+                }
+                w.WriteStartElement("Worksheet", Ss);
+                w.WriteAttributeString("Name", Ss, sheet.Name);
+                w.WriteStartElement("Table", Ss);
+                for (int row = 1; row <= sheet.LastRow; row++)
+                {
+                    w.WriteStartElement("Row", Ss);
+                    for (int col = 1; col <= sheet.LastColumn; col++)
+                    {
+                        w.WriteStartElement("Cell", Ss);
+                        if (row == 1 && sheet.AutoFormatted)
+                            w.WriteAttributeString("StyleID", Ss, "Header");
+                        string text = sheet.GetCell(row, col);
+                        if (text.Length > 0)
+                        {
+                            double number;
+                            bool isNumber = double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
+                            w.WriteStartElement("Data", Ss);
+                            w.WriteAttributeString("Type", Ss, isNumber ? "Number" : "String");
+                            w.WriteString(text);
+                            w.WriteEndElement();
+                        }
+                        w.WriteEndElement();
+                    }
+                    w.WriteEndElement();
+                }
+                w.WriteEndElement();
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+        }
+    }
+}
