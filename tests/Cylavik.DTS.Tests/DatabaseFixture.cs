@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Reflection;
 using System.Data.Common;
 using SqlServerStandIn;
 using Xunit;
@@ -15,6 +16,7 @@ namespace Cylavik.DTS.Tests
     {
         public DatabaseFixture()
         {
+            TestConfiguration.Keep();
             var builder = new DbConnectionStringBuilder { ConnectionString = ConfigurationManager.ConnectionStrings["DTSConnectionString"].ConnectionString };
             string database = (string)builder["Initial Catalog"];
             builder.Remove("Initial Catalog");
@@ -37,6 +39,32 @@ namespace Cylavik.DTS.Tests
                 while (!File.Exists(Path.Combine(dir.FullName, "DTS.sln")))
                     dir = dir.Parent;
                 return dir.FullName;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Under a test runner's AppDomain, Mono's System.Web (which the SOAP client and EF load) swaps
+    /// the configuration system for an empty web one the first time it starts; this lets it start
+    /// once, then puts the test assembly's configuration back. The program itself, in the default
+    /// AppDomain, keeps its configuration.
+    /// </summary>
+    internal static class TestConfiguration
+    {
+        private static readonly object Sync = new object();
+        private static bool kept;
+
+        internal static void Keep()
+        {
+            lock (Sync)
+            {
+                if (kept)
+                    return;
+                FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+                object original = system.GetValue(null);
+                string started = System.Web.HttpRuntime.AppDomainAppVirtualPath;
+                system.SetValue(null, original);
+                kept = true;
             }
         }
     }
