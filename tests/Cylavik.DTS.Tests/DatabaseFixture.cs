@@ -69,8 +69,9 @@ namespace Cylavik.DTS.Tests
         }
     }
 
+    /// <summary>The tests that use the database or the web-service stand-in, one after another.</summary>
     [CollectionDefinition("Database")]
-    public class DatabaseCollection : ICollectionFixture<DatabaseFixture>
+    public class DatabaseCollection : ICollectionFixture<DatabaseFixture>, ICollectionFixture<DtsServerFixture>
     {
     }
 }

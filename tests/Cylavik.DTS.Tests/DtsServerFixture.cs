@@ -46,9 +46,4 @@ namespace Cylavik.DTS.Tests
             server.Stop();
         }
     }
-
-    [CollectionDefinition("DtsServer")]
-    public class DtsServerCollection : ICollectionFixture<DtsServerFixture>
-    {
-    }
 }

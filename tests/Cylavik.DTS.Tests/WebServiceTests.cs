@@ -8,7 +8,7 @@ using Xunit;
 namespace Cylavik.DTS.Tests
 {
     /// <summary>The generated SOAP client (services) against the DTS web-service stand-in.</summary>
-    [Collection("DtsServer")]
+    [Collection("Database")]
     public class WebServiceTests
     {
         private readonly DtsServerFixture server;

@@ -1,11 +1,8 @@
 using Cylavik.DTS.Data.BO;
 using Cylavik.DTS.Data.Model;
-using Cylavik.DTS.Data.DB;
 using Cylavik.DTS.Core.Utils;
-using Cylavik.DTS.Data.Provider;
 using Cylavik.DTS.UI.DTSservices;
 using Cylavik.DTS.UI.Properties;
-using Cylavik.DTS.UI.Service;
 using UploadWinClient;
 using System;
 using System.Data;
@@ -21,7 +18,6 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
 using System.Drawing;
-using Cylavik.DTS.Data.Model.DataModel;
 
 namespace Cylavik.DTS.UI.Forms
 {

@@ -109,7 +109,7 @@ namespace Cylavik.DTS.UI.UserControls
                 fileStream.Position = Offset;
                 //Kiem tra ket noi
 
-                if (UserLoginClass.IdServerIsEVSABEX)
+                if (UserLoginClass.IdServerIsNHNN)
                 {
                     // Each server type has its own pair of calls; the same flag chooses between
                     // them for prepare, append, hash and log update.
@@ -161,7 +161,7 @@ namespace Cylavik.DTS.UI.UserControls
                             do
                             {
                                 countrepeat = countrepeat + 1;
-                                if (UserLoginClass.IdServerIsEVSABEX)
+                                if (UserLoginClass.IdServerIsNHNN)
                                 {
                                     chunkResult = WebService.appendChunk(UserLoginClass.ProcessId, idlog,
                                                                  int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),
@@ -290,7 +290,7 @@ namespace Cylavik.DTS.UI.UserControls
                 WebService.Timeout = 1200000;
                 try
                 {
-                    if (UserLoginClass.IdServerIsEVSABEX)
+                    if (UserLoginClass.IdServerIsNHNN)
                     {
                         RemoteFileHash = WebService.checkFileHashUpload(UserLoginClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),
                                                                       LocalFileName);
@@ -322,7 +322,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                     UpdateLogTransfer(logfile, NumSuccess, NumFail, 1, 0);
                     try
                     {
-                        if (UserLoginClass.IdServerIsEVSABEX)
+                        if (UserLoginClass.IdServerIsNHNN)
                         {
                             WebService.updateActionLogTransfer(idlog,
                                                         int.Parse(UserLoginClass.IdServerSent),
@@ -395,7 +395,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
 
                     try
                     {
-                        if (UserLoginClass.IdServerIsEVSABEX)
+                        if (UserLoginClass.IdServerIsNHNN)
                         {
                             WebService.updateActionLogTransfer(idlog,
                                                         int.Parse(UserLoginClass.IdServerSent),
