@@ -27,37 +27,37 @@ namespace Microsoft.Office.Interop.Excel
             using (XmlWriter w = XmlWriter.Create((string)Filename, new XmlWriterSettings { Indent = true }))
             {
                 w.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
-                w.WriteStartElement("Workbook", Ss);
+                w.WriteStartElement("", "Workbook", Ss);
                 w.WriteAttributeString("xmlns", "ss", null, Ss);
                 if (sheet.AutoFormatted)
                 {
-                    w.WriteStartElement("Styles", Ss);
-                    w.WriteStartElement("Style", Ss);
-                    w.WriteAttributeString("ID", Ss, "Header");
-                    w.WriteStartElement("Font", Ss);
-                    w.WriteAttributeString("Bold", Ss, "1");
+                    w.WriteStartElement("", "Styles", Ss);
+                    w.WriteStartElement("", "Style", Ss);
+                    w.WriteAttributeString("ss", "ID", Ss, "Header");
+                    w.WriteStartElement("", "Font", Ss);
+                    w.WriteAttributeString("ss", "Bold", Ss, "1");
                     w.WriteEndElement();
                     w.WriteEndElement();
                     w.WriteEndElement();
                 }
-                w.WriteStartElement("Worksheet", Ss);
-                w.WriteAttributeString("Name", Ss, sheet.Name);
-                w.WriteStartElement("Table", Ss);
+                w.WriteStartElement("", "Worksheet", Ss);
+                w.WriteAttributeString("ss", "Name", Ss, sheet.Name);
+                w.WriteStartElement("", "Table", Ss);
                 for (int row = 1; row <= sheet.LastRow; row++)
                 {
-                    w.WriteStartElement("Row", Ss);
+                    w.WriteStartElement("", "Row", Ss);
                     for (int col = 1; col <= sheet.LastColumn; col++)
                     {
-                        w.WriteStartElement("Cell", Ss);
+                        w.WriteStartElement("", "Cell", Ss);
                         if (row == 1 && sheet.AutoFormatted)
-                            w.WriteAttributeString("StyleID", Ss, "Header");
+                            w.WriteAttributeString("ss", "StyleID", Ss, "Header");
                         string text = sheet.GetCell(row, col);
                         if (text.Length > 0)
                         {
                             double number;
                             bool isNumber = double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number);
-                            w.WriteStartElement("Data", Ss);
-                            w.WriteAttributeString("Type", Ss, isNumber ? "Number" : "String");
+                            w.WriteStartElement("", "Data", Ss);
+                            w.WriteAttributeString("ss", "Type", Ss, isNumber ? "Number" : "String");
                             w.WriteString(text);
                             w.WriteEndElement();
                         }

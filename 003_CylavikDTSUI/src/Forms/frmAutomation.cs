@@ -173,7 +173,7 @@ namespace Cylavik.DTS.UI.Forms
 							foreach (string path in fileslist)
 							{
 								// Tach lay ten file
-								string[] pathtemp = path.Split('\\');
+								string[] pathtemp = path.Split('\\', '/');
 								// The file name is the last path segment. Files in subfolders are
 								// matched by name alone.
 								string filename = pathtemp[pathtemp.Length - 1];

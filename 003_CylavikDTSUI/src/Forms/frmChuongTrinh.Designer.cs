@@ -46,6 +46,11 @@ namespace Cylavik.DTS.UI.Forms
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.backupCơSởDữLiệuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_Admin_GenHost = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.menu_Admin_NhomQuyen = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_Admin_Form = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_Admin_ChucNang = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu_Admin_TuDongTruyenNhan = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.menu_Admin_Thoat_UnCheckRole = new System.Windows.Forms.ToolStripMenuItem();
             this.menu_Admin_QuanTriQuyen = new System.Windows.Forms.ToolStripMenuItem();
@@ -170,6 +175,11 @@ namespace Cylavik.DTS.UI.Forms
             this.toolStripSeparator1,
             this.backupCơSởDữLiệuToolStripMenuItem,
             this.menu_Admin_GenHost,
+            this.toolStripSeparator4,
+            this.menu_Admin_NhomQuyen,
+            this.menu_Admin_Form,
+            this.menu_Admin_ChucNang,
+            this.menu_Admin_TuDongTruyenNhan,
             this.toolStripSeparator5,
             this.menu_Admin_Thoat_UnCheckRole});
             this.menu_Admin_HeThong.Name = "menu_Admin_HeThong";
@@ -221,6 +231,39 @@ namespace Cylavik.DTS.UI.Forms
             this.menu_Admin_GenHost.Size = new System.Drawing.Size(252, 22);
             this.menu_Admin_GenHost.Text = "Cấu hình hostname";
             this.menu_Admin_GenHost.Click += new System.EventHandler(this.menu_Admin_GenHost_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(249, 6);
+            // 
+            // menu_Admin_NhomQuyen
+            // 
+            this.menu_Admin_NhomQuyen.Name = "menu_Admin_NhomQuyen";
+            this.menu_Admin_NhomQuyen.Size = new System.Drawing.Size(252, 22);
+            this.menu_Admin_NhomQuyen.Text = "Nhóm quyền";
+            this.menu_Admin_NhomQuyen.Click += new System.EventHandler(this.menu_Admin_NhomQuyen_Click);
+            // 
+            // menu_Admin_Form
+            // 
+            this.menu_Admin_Form.Name = "menu_Admin_Form";
+            this.menu_Admin_Form.Size = new System.Drawing.Size(252, 22);
+            this.menu_Admin_Form.Text = "Form";
+            this.menu_Admin_Form.Click += new System.EventHandler(this.menu_Admin_Form_Click);
+            // 
+            // menu_Admin_ChucNang
+            // 
+            this.menu_Admin_ChucNang.Name = "menu_Admin_ChucNang";
+            this.menu_Admin_ChucNang.Size = new System.Drawing.Size(252, 22);
+            this.menu_Admin_ChucNang.Text = "Chức năng";
+            this.menu_Admin_ChucNang.Click += new System.EventHandler(this.menu_Admin_ChucNang_Click);
+            // 
+            // menu_Admin_TuDongTruyenNhan
+            // 
+            this.menu_Admin_TuDongTruyenNhan.Name = "menu_Admin_TuDongTruyenNhan";
+            this.menu_Admin_TuDongTruyenNhan.Size = new System.Drawing.Size(252, 22);
+            this.menu_Admin_TuDongTruyenNhan.Text = "Chế độ truyền nhận tự động";
+            this.menu_Admin_TuDongTruyenNhan.Click += new System.EventHandler(this.menu_Admin_TuDongTruyenNhan_Click);
             // 
             // toolStripSeparator5
             // 
@@ -452,5 +495,10 @@ namespace Cylavik.DTS.UI.Forms
         private System.Windows.Forms.ToolStripStatusLabel savislogo;
         private System.Windows.Forms.ToolStripMenuItem menu_Admin_CauHinhProxy;
         private System.Windows.Forms.ToolStripMenuItem menu_Admin_GenHost;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem menu_Admin_NhomQuyen;
+        private System.Windows.Forms.ToolStripMenuItem menu_Admin_Form;
+        private System.Windows.Forms.ToolStripMenuItem menu_Admin_ChucNang;
+        private System.Windows.Forms.ToolStripMenuItem menu_Admin_TuDongTruyenNhan;
     }
 }

@@ -374,7 +374,7 @@ namespace Cylavik.DTS.UI.Forms
                             foreach (string path in allDirectories)
                             {
                                 List<string> resultValidate;
-                                string fileName = path.Split('\\')[path.Split('\\').Length - 1];
+                                string fileName = path.Split('\\', '/')[path.Split('\\', '/').Length - 1];
                                 resultValidate = validateFileUpload(fileName, FileTypes, item.Formula_Name, item.Formula_Type);
                                 if (resultValidate.Count == 0)
                                 {
@@ -1659,6 +1659,36 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmHostName frmHost = new frmHostName();
             frmHost.ShowDialog();
+        }
+
+        private void menu_Admin_NhomQuyen_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new frmRole());
+        }
+
+        private void menu_Admin_Form_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new frmForm());
+        }
+
+        private void menu_Admin_ChucNang_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new frmFunction());
+        }
+
+        private void menu_Admin_TuDongTruyenNhan_Click(object sender, EventArgs e)
+        {
+            frmAutomation frm = new frmAutomation();
+            frm.ShowDialog(this);
+        }
+
+        private void ShowMdiChild(Form frm)
+        {
+            ClosedAllMDIFormActive();
+            frm.MdiParent = this;
+            frm.Width = this.Width;
+            frm.Height = this.Height - 100;
+            frm.Show();
         }
     }
 }

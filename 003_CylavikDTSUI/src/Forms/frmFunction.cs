@@ -2,14 +2,8 @@ using System;
 using System.Windows.Forms;
 using Cylavik.DTS.Core.Utils;
 using Cylavik.DTS.Data.Model;
-using Cylavik.DTS.Core.Modules.Interface;
-using Cylavik.DTS.UI.FormBase;
 using System.Collections.Generic;
-using Cylavik.DTS.Core.Utils.Utils;
 using Cylavik.DTS.Data.BO;
-using Cylavik.DTS.Data.Bussiness;
-using Cylavik.DTS.UI.Controls;
-using Cylavik.DTS.Data.Utils;
 namespace Cylavik.DTS.UI.Forms
 {
     public partial class frmFunction : Form

@@ -49,6 +49,7 @@ namespace Cylavik.DTS.UI.Forms {
         private BackgroundWorker workerGetFileList;
         private GroupBox groupBox2;
         private DataGridView dgvLichSu;
+        private Button btn_Admin_LichSuHeThong_Xuat;
         private System.Windows.Forms.Timer timerCheckConnection;
         private Label lblStatus;
         private GroupBox groupBox1;
@@ -488,6 +489,7 @@ namespace Cylavik.DTS.UI.Forms {
             workerGetFileList = new BackgroundWorker();
             groupBox2 = new GroupBox();
             dgvLichSu = new DataGridView();
+            btn_Admin_LichSuHeThong_Xuat = new Button();
             Id = new DataGridViewTextBoxColumn();
             STT = new DataGridViewTextBoxColumn();
             TenFile = new DataGridViewTextBoxColumn();
@@ -598,6 +600,7 @@ namespace Cylavik.DTS.UI.Forms {
             // groupBox2
             // 
             groupBox2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            groupBox2.Controls.Add(btn_Admin_LichSuHeThong_Xuat);
             groupBox2.Controls.Add(dgvLichSu);
             groupBox2.Location = new Point(521, 17);
             groupBox2.Name = "groupBox2";
@@ -618,13 +621,26 @@ namespace Cylavik.DTS.UI.Forms {
                 KichCo,
                 TrangThai
             });
-            dgvLichSu.Location = new Point(6, 31);
+            dgvLichSu.Location = new Point(6, 58);
             dgvLichSu.Name = "dgvLichSu";
             dgvLichSu.RowHeadersVisible = false;
             dgvLichSu.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dgvLichSu.Size = new Size(463, 634);
+            dgvLichSu.Size = new Size(463, 607);
             dgvLichSu.TabIndex = 22;
+            dgvLichSu.CellDoubleClick += dgvLichSu_CellDoubleClick;
             dgvLichSu.ColumnHeaderMouseClick += dgvLichSu_ColumnHeaderMouseClick;
+            // 
+            // btn_Admin_LichSuHeThong_Xuat
+            // 
+            btn_Admin_LichSuHeThong_Xuat.Image = Resources.export;
+            btn_Admin_LichSuHeThong_Xuat.ImageAlign = ContentAlignment.MiddleLeft;
+            btn_Admin_LichSuHeThong_Xuat.Location = new Point(6, 22);
+            btn_Admin_LichSuHeThong_Xuat.Name = "btn_Admin_LichSuHeThong_Xuat";
+            btn_Admin_LichSuHeThong_Xuat.Size = new Size(108, 30);
+            btn_Admin_LichSuHeThong_Xuat.TabIndex = 23;
+            btn_Admin_LichSuHeThong_Xuat.Text = "Xuất Excel";
+            btn_Admin_LichSuHeThong_Xuat.UseVisualStyleBackColor = true;
+            btn_Admin_LichSuHeThong_Xuat.Click += btn_Admin_LichSuHeThong_Xuat_Click;
             // 
             // Id
             // 

@@ -139,7 +139,7 @@ namespace Cylavik.DTS.UI.Forms
                 sofile = 0;
                 foreach (string currentFileName in openFileDialog1.FileNames)
                 {
-                    filenames[sofile] = currentFileName.Split('\\')[currentFileName.Split('\\').Length - 1];
+                    filenames[sofile] = currentFileName.Split('\\', '/')[currentFileName.Split('\\', '/').Length - 1];
                     path[sofile] = Path.GetFullPath(currentFileName);
                     sofile++;
                 }
@@ -1359,6 +1359,7 @@ namespace Cylavik.DTS.UI.Forms
             this.DuongDan = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnClearFile = new System.Windows.Forms.Button();
+            this.btn_Admin_LichSuHeThong_Xuat = new System.Windows.Forms.Button();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.taskPanel1 = new UploadWinClient.TaskPanel();
             this.lblChiNhanhNhan = new System.Windows.Forms.Label();
@@ -1452,12 +1453,13 @@ namespace Cylavik.DTS.UI.Forms
             this.TenFile,
             this.KichCo,
             this.TrangThai});
-            this.dgvLichSu.Location = new System.Drawing.Point(6, 29);
+            this.dgvLichSu.Location = new System.Drawing.Point(6, 58);
             this.dgvLichSu.Name = "dgvLichSu";
             this.dgvLichSu.RowHeadersVisible = false;
             this.dgvLichSu.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvLichSu.Size = new System.Drawing.Size(469, 647);
+            this.dgvLichSu.Size = new System.Drawing.Size(469, 618);
             this.dgvLichSu.TabIndex = 22;
+            this.dgvLichSu.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvLichSu_CellDoubleClick);
             this.dgvLichSu.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvLichSu_ColumnHeaderMouseClick);
             // 
             // Id
@@ -1498,6 +1500,7 @@ namespace Cylavik.DTS.UI.Forms
             this.groupBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox3.Controls.Add(this.btn_Admin_LichSuHeThong_Xuat);
             this.groupBox3.Controls.Add(this.dgvLichSu);
             this.groupBox3.Location = new System.Drawing.Point(522, 12);
             this.groupBox3.Name = "groupBox3";
@@ -1580,6 +1583,18 @@ namespace Cylavik.DTS.UI.Forms
             this.groupBox1.TabIndex = 25;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "1. Chọn nghiệp vụ, Chọn File, Kiểm tra && Truyền";
+            // 
+            // btn_Admin_LichSuHeThong_Xuat
+            // 
+            this.btn_Admin_LichSuHeThong_Xuat.Image = global::Cylavik.DTS.UI.Properties.Resources.export;
+            this.btn_Admin_LichSuHeThong_Xuat.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btn_Admin_LichSuHeThong_Xuat.Location = new System.Drawing.Point(6, 22);
+            this.btn_Admin_LichSuHeThong_Xuat.Name = "btn_Admin_LichSuHeThong_Xuat";
+            this.btn_Admin_LichSuHeThong_Xuat.Size = new System.Drawing.Size(108, 30);
+            this.btn_Admin_LichSuHeThong_Xuat.TabIndex = 23;
+            this.btn_Admin_LichSuHeThong_Xuat.Text = "Xuất Excel";
+            this.btn_Admin_LichSuHeThong_Xuat.UseVisualStyleBackColor = true;
+            this.btn_Admin_LichSuHeThong_Xuat.Click += new System.EventHandler(this.btn_Admin_LichSuHeThong_Xuat_Click);
             // 
             // btnClearFile
             // 
@@ -1674,6 +1689,7 @@ namespace Cylavik.DTS.UI.Forms
         private UploadWinClient.TaskPanel taskPanel1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.DataGridView dgvLichSu;
+        private System.Windows.Forms.Button btn_Admin_LichSuHeThong_Xuat;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.Timer timerCheckConnection;
