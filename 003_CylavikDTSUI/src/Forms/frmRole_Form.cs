@@ -81,16 +81,24 @@ namespace Cylavik.DTS.UI.Forms
             {
                 FormDAO formDao = new FormDAO();
                 DTS_FORM form = formDao.GetFormById(formId);
-                foreach (DTS_ROLE role in new RoleDAO().GetAllRole() ?? new List<DTS_ROLE>())
-                {
-                    bool linked = form.DTS_ROLE.Contains(role);
-                    if (roleIds.Contains(role.Id) && !linked)
-                        form.DTS_ROLE.Add(role);
-                    else if (!roleIds.Contains(role.Id) && linked)
-                        form.DTS_ROLE.Remove(role);
-                }
+                LinkRoles(form.DTS_ROLE, roleIds);
                 formDao.SaveChanges();
                 scope.Complete();
+            }
+        }
+
+        /// <summary>
+        /// Adds the ticked roles that are missing from the links and removes the unticked ones.
+        /// </summary>
+        internal static void LinkRoles(ICollection<DTS_ROLE> links, ICollection<int> roleIds)
+        {
+            foreach (DTS_ROLE role in new RoleDAO().GetAllRole() ?? new List<DTS_ROLE>())
+            {
+                bool linked = links.Contains(role);
+                if (roleIds.Contains(role.Id) && !linked)
+                    links.Add(role);
+                else if (!roleIds.Contains(role.Id) && linked)
+                    links.Remove(role);
             }
         }
     }

@@ -81,14 +81,7 @@ namespace Cylavik.DTS.UI.Forms
             {
                 FunctionDAO functionDao = new FunctionDAO();
                 DTS_FUNCTION function = functionDao.GetFunctionById(functionId);
-                foreach (DTS_ROLE role in new RoleDAO().GetAllRole() ?? new List<DTS_ROLE>())
-                {
-                    bool linked = function.DTS_ROLE.Contains(role);
-                    if (roleIds.Contains(role.Id) && !linked)
-                        function.DTS_ROLE.Add(role);
-                    else if (!roleIds.Contains(role.Id) && linked)
-                        function.DTS_ROLE.Remove(role);
-                }
+                frmRole_Form.LinkRoles(function.DTS_ROLE, roleIds);
                 functionDao.SaveChanges();
                 scope.Complete();
             }
