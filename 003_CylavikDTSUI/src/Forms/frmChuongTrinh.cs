@@ -80,6 +80,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmConfig frm = new frmConfig(this);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -89,6 +90,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmLienKetCSDL lienketcsdlForm = new frmLienKetCSDL(this);
             lienketcsdlForm.ShowDialog(this);
+            lienketcsdlForm.Dispose();
         }
 
         /// <summary>
@@ -132,6 +134,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmDoiMatKhau frm = new frmDoiMatKhau();
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         /// <summary>
@@ -141,6 +144,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmThongTinCaNhan frm = new frmThongTinCaNhan();
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         /// <summary>
@@ -159,6 +163,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmConfig frm = new frmConfig(this);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -305,6 +310,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmDatabase backupCsdlForm = new frmDatabase();
             backupCsdlForm.ShowDialog(this);
+            backupCsdlForm.Dispose();
         }
 
         private void lịchSửSửDụngHệThốngToolStripMenuItem_Click(object sender, EventArgs e)
@@ -495,6 +501,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmThongTin frm = new frmThongTin();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -504,6 +511,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmConfigProxy frm = new frmConfigProxy();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -1659,6 +1667,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmHostName frmHost = new frmHostName();
             frmHost.ShowDialog();
+            frmHost.Dispose();
         }
 
         private void menu_Admin_NhomQuyen_Click(object sender, EventArgs e)
@@ -1680,6 +1689,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             frmAutomation frm = new frmAutomation();
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         private void ShowMdiChild(Form frm)

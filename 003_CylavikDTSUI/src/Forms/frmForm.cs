@@ -486,6 +486,7 @@ namespace Cylavik.DTS.UI.Forms
             // empty.
             frmRole_Form frmForm = new frmRole_Form(int.Parse(dgvForm.Rows[currentrow].Cells[0].Value.ToString()));
             frmForm.ShowDialog();
+            frmForm.Dispose();
         }
 
         private void dgvForm_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -495,6 +496,7 @@ namespace Cylavik.DTS.UI.Forms
             currentrow = e.RowIndex;
             frmRole_Form frmForm = new frmRole_Form(int.Parse(dgvForm.Rows[currentrow].Cells[0].Value.ToString()));
             frmForm.ShowDialog();
+            frmForm.Dispose();
         }
     }
 }

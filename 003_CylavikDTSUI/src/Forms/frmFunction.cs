@@ -138,6 +138,7 @@ namespace Cylavik.DTS.UI.Forms
             // This uses the last row recorded by RowEnter. The Id in cell 0 must parse as an int.
             frmRole_Func frm = new frmRole_Func(int.Parse(dgvFunction.Rows[currentrow].Cells[0].Value.ToString()));
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void dgvFunction_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -149,6 +150,7 @@ namespace Cylavik.DTS.UI.Forms
                 currentrow = e.RowIndex;
                 frmRole_Func frm = new frmRole_Func(int.Parse(dgvFunction.Rows[currentrow].Cells[0].Value.ToString()));
                 frm.ShowDialog();
+                frm.Dispose();
             
             }
             catch { }

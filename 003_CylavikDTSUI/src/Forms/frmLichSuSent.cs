@@ -138,6 +138,7 @@ namespace Cylavik.DTS.UI.Forms
             {
                 frmLogTransferDetail frmDetail = new frmLogTransferDetail(int.Parse(dgvLichSu.Rows[e.RowIndex].Cells[0].Value.ToString()));
                 frmDetail.ShowDialog();
+                frmDetail.Dispose();
             }
             catch (Exception ex)
             {

@@ -225,6 +225,7 @@ namespace Cylavik.DTS.UI.Forms {
                 var id = int.Parse(dgvLichSu.Rows[e.RowIndex].Cells[0].Value.ToString());
                 var frm = new frmLogTransferDetail(id);
                 frm.ShowDialog();
+                frm.Dispose();
             } catch {
             }
         }

@@ -222,6 +222,7 @@ namespace Cylavik.DTS.UI.Forms
                 int logTranferID = int.Parse(dgvLichSu.Rows[e.RowIndex].Cells[0].Value.ToString());
                 frmLogTransferDetail frmDetail = new frmLogTransferDetail(logTranferID);
                 frmDetail.ShowDialog();
+                frmDetail.Dispose();
             }
             catch
             {
