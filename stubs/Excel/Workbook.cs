@@ -1,6 +1,8 @@
 // Stand-in for an Excel workbook of one sheet: SaveAs writes it as SpreadsheetML 2003 XML, which
 // Excel and LibreOffice open.
+using System;
 using System.Globalization;
+using System.Runtime.InteropServices;
 using System.Xml;
 
 namespace Microsoft.Office.Interop.Excel
@@ -24,6 +26,11 @@ namespace Microsoft.Office.Interop.Excel
             object ReadOnlyRecommended, object CreateBackup, XlSaveAsAccessMode AccessMode, object ConflictResolution,
             object AddToMru, object TextCodepage, object TextVisualLayout, object Local)
         {
+            // Excel refuses a format code it does not know. The workbook formats it knows for .xls
+            // (normal -4143, Excel 97-2003 56, XML spreadsheet 46) are all written as SpreadsheetML.
+            int format = FileFormat == null ? -4143 : Convert.ToInt32(FileFormat);
+            if (format != -4143 && format != 56 && format != 46)
+                throw new COMException("SaveAs method of Workbook class failed");
             using (XmlWriter w = XmlWriter.Create((string)Filename, new XmlWriterSettings { Indent = true }))
             {
                 w.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");

@@ -15,7 +15,8 @@ namespace Microsoft.Office.Interop.Excel
             object ThousandsSeparator, object TrailingMinusNumbers, object Local)
         {
             var delimiters = new StringBuilder();
-            if (Flag(Tab, true)) delimiters.Append('\t');
+            // As in Excel, a delimiter left out is off.
+            if (Flag(Tab, false)) delimiters.Append('\t');
             if (Flag(Semicolon, false)) delimiters.Append(';');
             if (Flag(Comma, false)) delimiters.Append(',');
             if (Flag(Space, false)) delimiters.Append(' ');

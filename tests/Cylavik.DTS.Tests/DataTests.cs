@@ -57,6 +57,42 @@ namespace Cylavik.DTS.Tests
         }
 
         [Fact]
+        public void DaoCallsWithoutAScopeSaveUpdateAndDeleteOnOneContext()
+        {
+            var dao = new BranchDAO();
+            var branch = new DTS_BRANCH { Name = "Không phạm vi", Key = Unique("S"), Type = 9, Status = 1 };
+            dao.Add(branch);
+            Assert.Equal("Không phạm vi", new BranchBO().GetFormById(branch.Id).Name);
+            branch.Name = "Đã sửa ngoài phạm vi";
+            dao.Update(branch);
+            Assert.Equal("Đã sửa ngoài phạm vi", new BranchBO().GetFormById(branch.Id).Name);
+            dao.Delete(branch);
+            Assert.Null(new BranchBO().GetFormById(branch.Id));
+            dao.Delete(branch);
+        }
+
+        [Fact]
+        public void ScopeDisposesItsContextsAndTakesSeveralLogDeletes()
+        {
+            var bo = new LogBO();
+            var first = new DTS_LOG { Action = Unique("Xóa "), Create_Date = DateTime.Now, User_Create = 1 };
+            var second = new DTS_LOG { Action = Unique("Xóa "), Create_Date = DateTime.Now, User_Create = 1 };
+            bo.Add(first);
+            bo.Add(second);
+            DTSEntities context;
+            using (var scope = new DAOScope())
+            {
+                context = new LogDAO().ObjectContext;
+                bo.DeleteById(first.Id);
+                bo.DeleteById(second.Id);
+                scope.Complete();
+            }
+            Assert.Null(bo.GetById(first.Id));
+            Assert.Null(bo.GetById(second.Id));
+            Assert.Throws<ObjectDisposedException>(() => context.DTS_LOG.Count());
+        }
+
+        [Fact]
         public void ScopeWithoutCompleteLeavesNothingBehind()
         {
             string key = Unique("R");
@@ -122,6 +158,23 @@ namespace Cylavik.DTS.Tests
             bo.Add(today);
             Assert.Contains(bo.GetAllReceiveToDay(), l => l.Id == today.Id);
             Assert.DoesNotContain(bo.GetAllReceiveToDay(), l => l.Id == received.Id);
+        }
+
+        [Fact]
+        public void TransferDetailsOfABranchWithinTheWindow()
+        {
+            var day = new DateTime(2020, 6, 2);
+            var sender = new DTS_BRANCH { Name = "Gửi", Key = Unique("G"), Type = 9, Status = 1 };
+            var receiver = new DTS_BRANCH { Name = "Nhận", Key = Unique("N"), Type = 9, Status = 1 };
+            new BranchBO().Add(sender);
+            new BranchBO().Add(receiver);
+            var detail = new DTS_LOG_TRANFER_DETAIL { FileName = "d.txt", OffSet = 0, BufferSize = 5, User = 1, StartDate = day.AddHours(9), EndDate = day.AddHours(10), BranchId_Sent = sender.Id, BranchId_Receive = receiver.Id };
+            new LogTransferDetailBO().Add(detail);
+
+            Assert.Equal(detail.Id, Assert.Single(new LogTransferDetailBO().GetAllReceive(receiver.Id, day, day.AddDays(1))).Id);
+            Assert.Equal(detail.Id, Assert.Single(new LogTransferDetailBO().GetAllSent(sender.Id, day, day.AddDays(1))).Id);
+            Assert.Null(new LogTransferDetailBO().GetAllSent(receiver.Id, day, day.AddDays(1)));
+            Assert.Null(new LogTransferDetailBO().GetAllReceive(receiver.Id, day.AddHours(9).AddMinutes(30), day.AddDays(1)));
         }
 
         [Fact]

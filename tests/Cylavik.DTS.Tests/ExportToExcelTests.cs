@@ -60,6 +60,23 @@ namespace Cylavik.DTS.Tests
             Assert.Equal(new[] { "ab", "x" }, rows[2]);
         }
 
+        [Fact]
+        public void FailedSaveGivesTheCultureBack()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            try
+            {
+                string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "x.xls");
+                Assert.ThrowsAny<Exception>(() => new ExportToExcel().dataTable2Excel(Table(), null, path, "Sheet"));
+                Assert.Equal("vi-VN", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         private class Item
         {
             public string Name { get; set; }

@@ -39,13 +39,18 @@ namespace Cylavik.DTS.Core.DAO
         /// <param name="newEntity">đối tượng cần thêm</param>
         public void Add(TEntity newEntity)
         {
-            // khởi tạo kết nối
-            if (ObjectContext.Connection.State != ConnectionState.Open)
-                ObjectContext.Connection.Open();
-            // tiến hành thêm đối tượng vào, đặt tên tương ứng với tên đối tượng
-            ObjectContext.AddObject(newEntity.GetType().Name, newEntity);
-            // thay đổi (lưu change)
-            ObjectContext.SaveChanges();
+            // Outside a caller's scope this one keeps every step on one context, and disposes it.
+            using (var scope = new DAOScope())
+            {
+                // khởi tạo kết nối
+                if (ObjectContext.Connection.State != ConnectionState.Open)
+                    ObjectContext.Connection.Open();
+                // tiến hành thêm đối tượng vào, đặt tên tương ứng với tên đối tượng
+                ObjectContext.AddObject(newEntity.GetType().Name, newEntity);
+                // thay đổi (lưu change)
+                ObjectContext.SaveChanges();
+                scope.Complete();
+            }
         }
 
         /// <summary>
@@ -54,16 +59,23 @@ namespace Cylavik.DTS.Core.DAO
         /// <param name="obsoleteEntity"> đối tượng cần xoá </param>
         public void Delete(TEntity obsoleteEntity)
         {
-            // xác định đối tượng theo khoá chỉ định
-            object delObj;
-            if (ObjectContext.Connection.State != ConnectionState.Open)
-                ObjectContext.Connection.Open();
+            using (var scope = new DAOScope())
+            {
+                // xác định đối tượng theo khoá chỉ định
+                object delObj;
+                if (ObjectContext.Connection.State != ConnectionState.Open)
+                    ObjectContext.Connection.Open();
 
-            ObjectContext.TryGetObjectByKey(obsoleteEntity.EntityKey, out delObj);
-            // thực hiện xoá
-            ObjectContext.DeleteObject(delObj);
-            // thay đổi (lưu change)
-            ObjectContext.SaveChanges();
+                // An entity that is no longer stored leaves nothing to delete.
+                if (ObjectContext.TryGetObjectByKey(obsoleteEntity.EntityKey, out delObj))
+                {
+                    // thực hiện xoá
+                    ObjectContext.DeleteObject(delObj);
+                    // thay đổi (lưu change)
+                    ObjectContext.SaveChanges();
+                }
+                scope.Complete();
+            }
         }
 
         /// <summary>
@@ -72,15 +84,18 @@ namespace Cylavik.DTS.Core.DAO
         /// <param name="updatedEntity">đối tượng cần cập nhật</param>
         public void Update(TEntity updatedEntity)
         {
-            if (ObjectContext.Connection.State != ConnectionState.Open)
-                ObjectContext.Connection.Open();
-            // xác định đối tượng theo khoá chỉ định
-            object updateObj;
-            ObjectContext.TryGetObjectByKey(updatedEntity.EntityKey, out updateObj);
-            // áp đặt giá trị mặc định là giá trị cũ
-            ObjectContext.ApplyPropertyChanges(((TEntity) updateObj).EntityKey.EntitySetName, updatedEntity);
-            // thay đổi (lưu change)
-            ObjectContext.SaveChanges();
+            using (var scope = new DAOScope())
+            {
+                if (ObjectContext.Connection.State != ConnectionState.Open)
+                    ObjectContext.Connection.Open();
+                // xác định đối tượng theo khoá chỉ định; one no longer stored throws ObjectNotFoundException
+                object updateObj = ObjectContext.GetObjectByKey(updatedEntity.EntityKey);
+                // áp đặt giá trị mặc định là giá trị cũ
+                ObjectContext.ApplyPropertyChanges(((TEntity) updateObj).EntityKey.EntitySetName, updatedEntity);
+                // thay đổi (lưu change)
+                ObjectContext.SaveChanges();
+                scope.Complete();
+            }
         }
 
         /// <summary>

@@ -83,11 +83,6 @@ namespace Cylavik.DTS.Core.DAO
             // tiến hành dispose
             if (!_currentScope._isDisposed && _currentScope._initCount == 0)
             {
-                // hiển thị thông tin
-                foreach (ObjectContext item in _currentScope._objectContextList)
-                {
-                    Debug.WriteLine("Dispose ObjectContext " + item.DefaultContainerName);
-                }
                 // hủy giao dịch
                 if (_currentScope._transaction != null)
                 {
@@ -95,6 +90,12 @@ namespace Cylavik.DTS.Core.DAO
                     _currentScope._transaction.Dispose();
                     Debug.WriteLine("Transaction Dispose");
                     _currentScope._transaction = null;
+                }
+                // hiển thị thông tin và hủy các ObjectContext (cùng kết nối đã mở), khi giao dịch đã kết thúc
+                foreach (ObjectContext item in _currentScope._objectContextList)
+                {
+                    Debug.WriteLine("Dispose ObjectContext " + item.DefaultContainerName);
+                    item.Dispose();
                 }
                 // trạng thái dispose được gán bằng TRUE
                 _currentScope._isDisposed = true;

@@ -141,62 +141,73 @@ namespace Cylavik.DTS.Core.Utils
         {
             System.Globalization.CultureInfo crrCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
             // The thread culture is set to en-US for the Excel interop calls and set back to the
-            // saved culture at the end of this method.
+            // saved culture when this method ends, whether or not the export succeeded.
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-            Microsoft.Office.Interop.Excel.Application myExcelApplication = new Microsoft.Office.Interop.Excel.Application();
-            // Parsing starts at row 1, treats tab as the delimiter and uses no text qualifier,
-            // which matches the lines written by dataTable2Excel.
-            myExcelApplication.Workbooks.OpenText(pFileName, Type.Missing, 1, XlTextParsingType.xlDelimited, XlTextQualifier.xlTextQualifierNone, Type.Missing, Type.Missing, Type.Missing, true, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            Microsoft.Office.Interop.Excel.Workbook myExcelWorkbook = myExcelApplication.ActiveWorkbook;
-
-            Microsoft.Office.Interop.Excel.Worksheet myExcelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)myExcelWorkbook.ActiveSheet;
-            myExcelWorksheet.Name = nameSheet;
-
+            Microsoft.Office.Interop.Excel.Application myExcelApplication = null;
+            Microsoft.Office.Interop.Excel.Workbook myExcelWorkbook = null;
+            Microsoft.Office.Interop.Excel.Worksheet myExcelWorksheet = null;
             try
             {
-                // If the classic auto-format fails, the sheet is still saved, without that
-                // formatting.
-                myExcelWorksheet.get_Range(myExcelWorksheet.Cells[1, 1], myExcelWorksheet.Cells[myExcelWorksheet.UsedRange.Rows.Count, myExcelWorksheet.UsedRange.Columns.Count]).AutoFormat(XlRangeAutoFormat.xlRangeAutoFormatClassic1, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                myExcelApplication = new Microsoft.Office.Interop.Excel.Application();
+                // Parsing starts at row 1, treats tab as the delimiter and uses no text qualifier,
+                // which matches the lines written by dataTable2Excel.
+                myExcelApplication.Workbooks.OpenText(pFileName, Type.Missing, 1, XlTextParsingType.xlDelimited, XlTextQualifier.xlTextQualifierNone, Type.Missing, true, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                myExcelWorkbook = myExcelApplication.ActiveWorkbook;
+
+                myExcelWorksheet = (Microsoft.Office.Interop.Excel.Worksheet)myExcelWorkbook.ActiveSheet;
+                myExcelWorksheet.Name = nameSheet;
+
+                try
+                {
+                    // If the classic auto-format fails, the sheet is still saved, without that
+                    // formatting.
+                    myExcelWorksheet.get_Range(myExcelWorksheet.Cells[1, 1], myExcelWorksheet.Cells[myExcelWorksheet.UsedRange.Rows.Count, myExcelWorksheet.UsedRange.Columns.Count]).AutoFormat(XlRangeAutoFormat.xlRangeAutoFormatClassic1, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                }
+                catch (Exception)
+                {
+                    myExcelWorksheet.get_Range(myExcelWorksheet.Cells[1, 1], myExcelWorksheet.Cells[myExcelWorksheet.UsedRange.Rows.Count, myExcelWorksheet.UsedRange.Columns.Count]);
+                }
+
+                //Save Excel. Remove temp file
+                string strXlsFilename = System.IO.Path.GetTempFileName();
+                // This temporary file is not used for the save, so it is deleted again.
+                System.IO.File.Delete(strXlsFilename);
+                // Any file already at the target path is deleted before SaveAs, so it is replaced
+                // rather than kept.
+                if (System.IO.File.Exists(pFullPath_toExport))
+                {
+                    System.IO.File.Delete(pFullPath_toExport);
+                }
+
+                myExcelApplication.ActiveWorkbook.SaveAs(pFullPath_toExport, XlFileFormat.xlExcel8, null, null, null, null, XlSaveAsAccessMode.xlNoChange, null, null, null, null, null);
             }
-            catch (Exception)
+            finally
             {
-                myExcelWorksheet.get_Range(myExcelWorksheet.Cells[1, 1], myExcelWorksheet.Cells[myExcelWorksheet.UsedRange.Rows.Count, myExcelWorksheet.UsedRange.Columns.Count]);
+                // The workbooks are closed, the COM objects released (when Excel is reached through COM)
+                // and Excel quit before the garbage is collected twice around the finalizer wait, so
+                // the Excel process can exit; the text file is removed and the culture put back.
+                if (myExcelApplication != null)
+                {
+                    myExcelApplication.Workbooks.Close();
+                    if (myExcelWorksheet != null && System.Runtime.InteropServices.Marshal.IsComObject(myExcelWorksheet))
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorksheet);
+                    myExcelWorksheet = null;
+
+                    if (myExcelWorkbook != null && System.Runtime.InteropServices.Marshal.IsComObject(myExcelWorkbook))
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorkbook);
+                    myExcelWorkbook = null;
+                    myExcelApplication.Quit();
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelApplication))
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelApplication);
+                    myExcelApplication = null;
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    GC.Collect();
+                }
+
+                System.Threading.Thread.CurrentThread.CurrentCulture = crrCulture;
+                System.IO.File.Delete(pFileName);
             }
-
-            //Save Excel. Remove temp file
-            string strXlsFilename = System.IO.Path.GetTempFileName();
-            // This temporary name is changed and deleted but is not used for the save.
-            pFileName = strXlsFilename.Replace("tmp", "xls");
-            System.IO.File.Delete(pFileName);
-            // Any file already at the target path is deleted before SaveAs, so it is replaced
-            // rather than kept.
-            if (System.IO.File.Exists(pFullPath_toExport))
-            {
-                System.IO.File.Delete(pFullPath_toExport);
-            }
-
-            myExcelApplication.ActiveWorkbook.SaveAs(pFullPath_toExport, 1, null, null, null, null, XlSaveAsAccessMode.xlNoChange, null, null, null, null, null);
-
-            // The workbooks are closed, the COM objects released (when Excel is reached through COM)
-            // and Excel quit before the garbage is collected twice around the finalizer wait, so
-            // the Excel process can exit.
-            myExcelApplication.Workbooks.Close();
-            if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelWorksheet))
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorksheet);
-            myExcelWorksheet = null;
-
-            if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelWorkbook))
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelWorkbook);
-            myExcelWorkbook = null;
-            myExcelApplication.Quit();
-            if (System.Runtime.InteropServices.Marshal.IsComObject(myExcelApplication))
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcelApplication);
-            myExcelApplication = null;
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
-            GC.Collect();
-
-            System.Threading.Thread.CurrentThread.CurrentCulture = crrCulture;
         }
         #endregion Private metod
 

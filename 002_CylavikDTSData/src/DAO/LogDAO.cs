@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Cylavik.DTS.Data.Model;
 using System.Data.Objects;
@@ -55,15 +56,20 @@ namespace Cylavik.DTS.Data.DAO
         //deleteById
         public void DeleteById(int id)
         {
-            // Opens the connection by hand and nothing here closes it, so calling this twice on
-            // one context meets an already open connection.
-            ObjectContext.Connection.Open();
-            var queryLog = ObjectContext.DTS_LOG.Where(c => c.Id == id);
-            // An unknown id does nothing and raises no error.
-            if (queryLog.Count() > 0)
+            // The scope keeps every step on one context and, outside a caller's scope, disposes it,
+            // which closes the connection opened here even when the delete throws.
+            using (var scope = new DAOScope())
             {
-                ObjectContext.DeleteObject(queryLog.FirstOrDefault());
-                ObjectContext.SaveChanges();
+                if (ObjectContext.Connection.State != ConnectionState.Open)
+                    ObjectContext.Connection.Open();
+                var queryLog = ObjectContext.DTS_LOG.Where(c => c.Id == id);
+                // An unknown id does nothing and raises no error.
+                if (queryLog.Count() > 0)
+                {
+                    ObjectContext.DeleteObject(queryLog.FirstOrDefault());
+                    ObjectContext.SaveChanges();
+                }
+                scope.Complete();
             }
 
 

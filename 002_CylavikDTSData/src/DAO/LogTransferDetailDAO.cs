@@ -39,20 +39,19 @@ namespace Cylavik.DTS.Data.DAO
         }
         public List<DTS_LOG_TRANFER_DETAIL> GetAllReceive(int branchid, DateTime startdate, DateTime enddate)
         {
-            // The comparisons here are the reverse of the date-range query: the row's span must
-            // cover the whole requested range. With a range of the 2nd to the 5th, a row from the
-            // 1st to the 10th matches, but a row from the 3rd to the 4th does not.
+            // The same window as the date-range query: the row's span must lie inside the
+            // requested range, filtered on the receiving branch.
             var kq = from c in ObjectContext.DTS_LOG_TRANFER_DETAIL
-                     where (c.BranchId_Receive==branchid&& c.StartDate <= startdate && c.EndDate >= enddate)
+                     where (c.BranchId_Receive==branchid&& c.StartDate >= startdate && c.EndDate <= enddate)
                      select c;
             if (kq.Count() > 0) return kq.OrderBy(p => p.Id).ToList();
             return null;
         }
         public List<DTS_LOG_TRANFER_DETAIL> GetAllSent(int branchid, DateTime startdate, DateTime enddate)
         {
-            // Same covering condition as the receive query, but it filters on the sending branch.
+            // Same window as the receive query, but it filters on the sending branch.
             var kq = from c in ObjectContext.DTS_LOG_TRANFER_DETAIL
-                     where (c.BranchId_Sent == branchid && c.StartDate <= startdate && c.EndDate >= enddate)
+                     where (c.BranchId_Sent == branchid && c.StartDate >= startdate && c.EndDate <= enddate)
                      select c;
             if (kq.Count() > 0) return kq.OrderBy(p => p.Id).ToList();
             return null;

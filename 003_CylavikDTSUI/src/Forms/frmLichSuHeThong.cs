@@ -90,8 +90,7 @@ namespace Cylavik.DTS.UI.Forms
                 return;
             try
             {
-                // LogDAO.DeleteById opens its context's connection itself, so each delete gets a
-                // context of its own.
+                // Each delete runs in a scope of its own, which releases its context when it ends.
                 foreach (string id in ids)
                 {
                     using (DAOScope scope = new DAOScope())

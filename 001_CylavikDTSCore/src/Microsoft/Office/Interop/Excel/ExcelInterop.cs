@@ -40,6 +40,16 @@ namespace Microsoft.Office.Interop.Excel
         xlFixedWidth = 2
     }
 
+    /// <summary>
+    /// The file format SaveAs writes; xlExcel8 is the Excel 97-2003 workbook (.xls) that the
+    /// export dialogs offer.
+    /// </summary>
+    [TypeIdentifier("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.XlFileFormat")]
+    public enum XlFileFormat
+    {
+        xlExcel8 = 56
+    }
+
     [TypeIdentifier("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.XlTextQualifier")]
     public enum XlTextQualifier
     {
