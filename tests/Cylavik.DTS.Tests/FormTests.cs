@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Cylavik.DTS.Core.Common;
 using Cylavik.DTS.Core.Utils;
 using Cylavik.DTS.Data.BO;
@@ -125,6 +126,194 @@ namespace Cylavik.DTS.Tests
             frmRole_Func.LuuNhomQuyen(function.Id, new int[0]);
             Assert.False(new Role_FormBO().CheckExistRole_Form(form.Id, 1));
             Assert.False(new Role_FuncBO().CheckExistRole_Form(function.Id, 1));
+        }
+
+        private static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        /// <summary>The form record CheckFunc looks up by the window's name, with its save and edit buttons restricted.</summary>
+        private static void RestrictSaveAndEdit(string formName)
+        {
+            DTS_FORM form = new FormBO().GetFormByFormName(formName);
+            if (form == null)
+            {
+                form = new DTS_FORM { Form_Name = formName, Name = formName, Status = 1 };
+                new FormBO().Add(form);
+                foreach (string button in new[] { "btn_Admin_ChucNang_Luu", "btn_Admin_ChucNang_Sua" })
+                    new FunctionBO().Add(new DTS_FUNCTION { Func_Name = button, Name = button, FormId = form.Id, Public = 0, Status = 1 });
+            }
+        }
+
+        [Fact]
+        public void ShortcutsOfRestrictedButtonsDoNothing()
+        {
+            RestrictSaveAndEdit("frmForm");
+            RestrictSaveAndEdit("frmFunction");
+            var user = new DTS_USER { Username = Unique("nv"), Password = "1", Name = "Nhân viên", Status = 1 };
+            new UserBO().Add(user);
+            UserLoginClass.Id = user.Id.ToString();
+            UserLoginClass.Username = user.Username;
+            try
+            {
+                foreach (Form form in new Form[] { new frmForm(), new frmFunction() })
+                {
+                    using (Ui.Open(form))
+                    {
+                        Assert.False(Ui.Get<Button>(form, "btn_Admin_ChucNang_Sua").Enabled);
+                        Ui.EnterRow(form, 0);
+                        Ui.Ctrl(form, Keys.S);
+                        Assert.Equal("", Ui.Get<TextBox>(form, "txtFormName").Text);
+
+                        string name = Unique("phim");
+                        Ui.Get<TextBox>(form, "txtFormName").Text = name;
+                        Ui.Get<TextBox>(form, "txtName").Text = name;
+                        Ui.Ctrl(form, Keys.L);
+                        Assert.Null(new FormBO().GetFormByFormName(name));
+                        Assert.DoesNotContain(new FunctionBO().GetAllFunction(), f => f.Func_Name == name);
+                    }
+                }
+            }
+            finally
+            {
+                UserLoginClass.Id = "1";
+                UserLoginClass.Username = "Administrator";
+            }
+        }
+
+        [Fact]
+        public void SearchBoxesSearchForTheTextAsTyped()
+        {
+            UserLoginClass.Id = "1";
+            UserLoginClass.Username = "Administrator";
+            string word = Unique("tk");
+            var form = new DTS_FORM { Form_Name = word + "x", Name = "Tìm", Status = 1 };
+            new FormBO().Add(form);
+            new FormBO().Add(new DTS_FORM { Form_Name = word + "yz", Name = "Tìm", Status = 1 });
+            new FunctionBO().Add(new DTS_FUNCTION { Func_Name = word + "x", Name = word + "x", FormId = form.Id, Status = 1 });
+            new FunctionBO().Add(new DTS_FUNCTION { Func_Name = word + "yz", Name = word + "yz", FormId = form.Id, Status = 1 });
+            new RoleBO().Add(new DTS_ROLE { Name = word + "x", Status = 1 });
+            new RoleBO().Add(new DTS_ROLE { Name = word + "yz", Status = 1 });
+
+            foreach (var screen in new[] { Tuple.Create<Form, string>(new frmForm(), "dgvForm"), Tuple.Create<Form, string>(new frmFunction(), "dgvFunction"), Tuple.Create<Form, string>(new frmRole(), "dgvForm") })
+            {
+                using (Ui.Open(screen.Item1))
+                {
+                    Ui.Type(Ui.Get<TextBox>(screen.Item1, "txtTimKiem"), word, word + "y");
+                    Assert.Equal(1, Ui.Get<DataGridView>(screen.Item1, screen.Item2).RowCount);
+                }
+            }
+        }
+
+        [Fact]
+        public void EditAndRoleButtonsOnAnEmptyGridDoNothing()
+        {
+            UserLoginClass.Id = "1";
+            UserLoginClass.Username = "Administrator";
+            foreach (Form form in new Form[] { new frmForm(), new frmFunction() })
+            {
+                using (Ui.Open(form))
+                {
+                    Ui.Call(form, "LoadDataToDataGridView", new object[] { null });
+                    Ui.Click(form, "btn_Admin_ChucNang_Sua_Click");
+                    Ui.Click(form, "button2_Click");
+                    Assert.Equal("", Ui.Get<TextBox>(form, "txtName").Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void SaveShortcutStartsANewRecordAndSavesGoToTheEditedRow()
+        {
+            UserLoginClass.Id = "1";
+            UserLoginClass.Username = "Administrator";
+            string word = Unique("luu");
+            var first = new DTS_FORM { Form_Name = word + "a", Name = "Một", Status = 1 };
+            new FormBO().Add(first);
+            new FormBO().Add(new DTS_FORM { Form_Name = word + "b", Name = "Hai", Status = 1 });
+            new FunctionBO().Add(new DTS_FUNCTION { Func_Name = word + "a", Name = word + "a", FormId = first.Id, Status = 1 });
+            new FunctionBO().Add(new DTS_FUNCTION { Func_Name = word + "b", Name = word + "b", FormId = first.Id, Status = 1 });
+            new RoleBO().Add(new DTS_ROLE { Name = word + "a", Status = 1 });
+            new RoleBO().Add(new DTS_ROLE { Name = word + "b", Status = 1 });
+
+            using (var form = (frmForm)Ui.Open(new frmForm()))
+            {
+                string name = Unique("moi");
+                Ui.Get<TextBox>(form, "txtFormName").Text = name;
+                Ui.Get<TextBox>(form, "txtName").Text = "Mới";
+                Ui.Ctrl(form, Keys.L);
+                Assert.Equal("", Ui.Get<TextBox>(form, "txtFormName").Text);
+                using (Ui.Answer(DialogResult.OK))
+                    Ui.Ctrl(form, Keys.L);
+                Assert.Single(new FormBO().Search(name));
+            }
+
+            foreach (var screen in new[] { Tuple.Create<Form, string, int>(new frmForm(), "dgvForm", 4), Tuple.Create<Form, string, int>(new frmFunction(), "dgvFunction", 4), Tuple.Create<Form, string, int>(new frmRole(), "dgvForm", 3) })
+            {
+                Form form = screen.Item1;
+                using (Ui.Open(form))
+                {
+                    Ui.Type(Ui.Get<TextBox>(form, "txtTimKiem"), "", word);
+                    DataGridView grid = Ui.Get<DataGridView>(form, screen.Item2);
+                    Assert.Equal(2, grid.RowCount);
+                    object other = grid.Rows[1].Cells[screen.Item3].Value;
+                    Ui.EnterRow(form, 0);
+                    Ui.Click(form, "btn_Admin_ChucNang_Sua_Click");
+                    Ui.Get<TextBox>(form, "txtName").Text = "Đã sửa";
+                    Ui.EnterRow(form, 1);
+                    Ui.Click(form, "btn_Admin_ChucNang_Luu_Click");
+                    Assert.Equal("Đã sửa", grid.Rows[0].Cells[screen.Item3].Value);
+                    Assert.Equal(other, grid.Rows[1].Cells[screen.Item3].Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void FunctionFilterShowsEveryFunctionFirstThenEachFormsOwn()
+        {
+            UserLoginClass.Id = "1";
+            UserLoginClass.Username = "Administrator";
+            new FormBO().Add(new DTS_FORM { Form_Name = Unique("loc"), Name = "Lọc", Status = 1 });
+            new FormBO().Add(new DTS_FORM { Form_Name = Unique("loc"), Name = "Lọc", Status = 1 });
+            DTS_FORM firstForm = new FormBO().GetAllForm()[0];
+            new FunctionBO().Add(new DTS_FUNCTION { Func_Name = Unique("loc"), Name = "Lọc", FormId = firstForm.Id, Status = 1 });
+
+            using (var form = (frmFunction)Ui.Open(new frmFunction()))
+            {
+                DataGridView grid = Ui.Get<DataGridView>(form, "dgvFunction");
+                Assert.Equal(new FunctionBO().GetAllFunction().Count, grid.RowCount);
+                ComboBox filter = Ui.Get<ComboBox>(form, "cbbFormFilter");
+                filter.SelectedIndex = 1;
+                filter.SelectedIndex = 0;
+                Application.DoEvents();
+                Assert.Equal(new FunctionBO().GetFunctionByFormId(firstForm.Id).Select(f => f.Id).OrderBy(i => i),
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells[0].Value).OrderBy(i => i));
+            }
+        }
+
+        [Fact]
+        public void DeletingTransferDetailsEmptiesTheList()
+        {
+            var log = new DTS_LOG_TRANSFER { FileName = "chi-tiet.dat", FileSize = "8", StartDate = DateTime.Now, EndDate = DateTime.Now, Type = 1, Status = 1, User = 1, BranchId_Sent = 1, BranchId_Receive = 1 };
+            var branch = new DTS_BRANCH { Name = "Chi tiết", Key = Unique("CT"), Type = 9, Status = 1 };
+            new BranchBO().Add(branch);
+            log.BranchId_Sent = branch.Id;
+            log.BranchId_Receive = branch.Id;
+            new LogTransferBO().Add(log);
+            for (int i = 0; i < 2; i++)
+                new LogTransferDetailBO().Add(new DTS_LOG_TRANFER_DETAIL { FileName = "chi-tiet.dat", OffSet = 4 * i, BufferSize = 4, User = 1, StartDate = DateTime.Now, EndDate = DateTime.Now, Status = 1, LogTransferId = log.Id, BranchId_Sent = branch.Id, BranchId_Receive = branch.Id });
+
+            using (var form = (frmLogTransferDetail)Ui.Open(new frmLogTransferDetail(log.Id)))
+            using (Ui.Answer(DialogResult.Yes))
+            {
+                Assert.Equal(2, Ui.Get<DataGridView>(form, "dgvLichSu").RowCount);
+                Ui.Click(form, "btn_Admin_LichSuHeThong_Xoa_Click");
+                Assert.Equal(0, Ui.Get<DataGridView>(form, "dgvLichSu").RowCount);
+                Assert.Null(new LogTransferDetailBO().GetByTranferLogId(log.Id));
+                Ui.Click(form, "btn_Admin_LichSuHeThong_Xoa_Click");
+                Assert.Empty(form.ListToDataTable(Ui.Get<System.Collections.Generic.List<DTS_LOG_TRANFER_DETAIL>>(form, "listLog")).Rows);
+            }
         }
     }
 }

@@ -330,7 +330,7 @@ namespace Cylavik.DTS.UI.Forms
 					fs.Position = position;
 					if (!dtsServices.preAppendChunk(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), filename))
 					{
-
+						throw new IOException("Máy chủ không tạo được file tạm: " + filename);
 					}
 
 					int numBytesRead = 0;
@@ -358,18 +358,20 @@ namespace Cylavik.DTS.UI.Forms
 						try
 						{
 							long curpos = position;
-							if (UserLoginClass.SoLanGuiLaiNeuLoi > 0)
+							// A setting of zero means no resend: the chunk is still sent once.
+							if (UserLoginClass.SoLanGuiLaiNeuLoi >= 0)
 							{
 								numRetryInLone = 0;
 								// Repeats the send while the value returned by the server differs
 								// from the offset and attempts remain. Each attempt resends the
-								// same bytes at the same offset.
+								// same bytes at the same offset. A chunk the server never took
+								// ends the upload there, before the offset moves past it.
 								do
                             	{
                             		numRetryInLone ++;
                             		curpos = dtsServices.appendChunk(uploadClass.ProcessId, idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1], fileBytes, position, long.Parse(UserLoginClass.Id), UserLoginClass.Username);
                               	} while (curpos != position && UserLoginClass.SoLanGuiLaiNeuLoi > numRetryInLone);
-								if (UserLoginClass.SoLanGuiLaiNeuLoi > numRetryInLone) numberOfSend ++; else numFail ++;
+								if (curpos == position) numberOfSend ++; else { numFail ++; break; }
 							}
 							
 							// The offset moves by the bytes read, which is also where the next
@@ -384,8 +386,9 @@ namespace Cylavik.DTS.UI.Forms
 							}
 							numFail++;
 							// On an exception the stream is wound back so the same chunk is read
-							// again on the next pass.
+							// again on the next pass, until the failures pass the resend setting.
 							fs.Position -= numBytesRead;
+							if (numFail > UserLoginClass.SoLanGuiLaiNeuLoi) break;
 						}
 						numchunks++;
 					} while (numBytesRead > 0);
@@ -393,14 +396,15 @@ namespace Cylavik.DTS.UI.Forms
 
 				
 				// The file is moved to Files_DaTruyenLen only in this branch. With the check
-				// turned off, the file stays in the source folder.
-				if (UserLoginClass.TN_KiemTraToanVenDuLieu)
+				// turned off, a file whose every byte was sent counts as matching, and one cut
+				// short stays in the source folder.
+				if (UserLoginClass.TN_KiemTraToanVenDuLieu || position == filelength)
 				{
 					string hashdb = "";
 					string filehash = CalcFileHash(filePath);
 					try
 					{
-						hashdb = dtsServices.checkFileHashUpload(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive), filename);
+						hashdb = UserLoginClass.TN_KiemTraToanVenDuLieu ? dtsServices.checkFileHashUpload(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive), filename) : filehash;
 					}
 					catch (Exception ex) {
 						LogService.Service.Error(ex.Message);
@@ -441,6 +445,8 @@ namespace Cylavik.DTS.UI.Forms
 						
 						// Cập nhật lên Server
 						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 1, 2);
+						e.Result = (uploadClass.ProcessName+" - Truyền thất bại file: " + filename);
+						return;
 					}
 				}
 
@@ -451,7 +457,7 @@ namespace Cylavik.DTS.UI.Forms
 			catch (Exception ex)
 			{
 				e.Result = (uploadClass.ProcessName+" - Truyền thất bại file: " + uploadClass.FileName);
-				e.Cancel = true;
+				e.Cancel = false;
 			}
 		}
 
@@ -534,14 +540,16 @@ namespace Cylavik.DTS.UI.Forms
 					// set the starting position of the stream to the chunk position
 					fs.Seek(fileChunkPosition, System.IO.SeekOrigin.Begin);
 					int num = 0;
-					// The loop ends only when the received bytes reach the size reported by the
-					// server. A failed chunk keeps the same position and is asked for again.
+					// The loop ends when the received bytes reach the size reported by the server,
+					// or at an empty chunk. A failed chunk keeps the same position and is asked
+					// for again, until the failures pass the resend setting.
 					while (fileChunkPosition < fileSizes)
 					{
 						DateTime dateStartDownload = DateTime.Now;
 						try
 						{
 							var fileChunk = dtsServices.downloadChunk(uploadClass.ProcessId, idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive), uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1], fileChunkPosition, fileChunkSize, long.Parse(UserLoginClass.Id), UserLoginClass.Username);
+							if (fileChunk.Length == 0) { numFail ++; break; }
 							fs.Write(fileChunk, 0, fileChunk.Length);
 
 							// advance the position within the chunk
@@ -551,14 +559,16 @@ namespace Cylavik.DTS.UI.Forms
 						}
 						catch (Exception ex) {
 							numFail ++;
+							if (numFail > UserLoginClass.SoLanGuiLaiNeuLoi) break;
 						}
 						num++;
 					}
 				}
 				
-				if (UserLoginClass.TN_KiemTraToanVenDuLieu)
+				// With the check turned off, a file whose every byte arrived counts as matching.
+				if (UserLoginClass.TN_KiemTraToanVenDuLieu || fileChunkPosition == fileSizes)
 				{
-					string hashdb = dtsServices.checkFileHashDownload(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive), uploadClass.FileName);
+					string hashdb = UserLoginClass.TN_KiemTraToanVenDuLieu ? dtsServices.checkFileHashDownload(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive), uploadClass.FileName) : CalcFileHash(pathToSave);
 					string filehash = CalcFileHash(pathToSave);
 
 					if (filehash == hashdb)
@@ -575,6 +585,8 @@ namespace Cylavik.DTS.UI.Forms
 						
 						// Cập nhật lên Server
 						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,fileChunkSize.ToString(),numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 2, 2);
+						g.Result = (uploadClass.ProcessName+" - Tải về thất bại file: " + uploadClass.FileName);
+						return;
 					}
 				}
 				g.Result = (uploadClass.ProcessName+" - Tải về thành công file : " + uploadClass.FileName);
@@ -582,7 +594,7 @@ namespace Cylavik.DTS.UI.Forms
 			catch (Exception ex)
 			{
 				g.Result = (uploadClass.ProcessName+" - Tải về thất bại file: " + uploadClass.FileName);
-				g.Cancel = true;
+				g.Cancel = false;
 			}
 		}
 
@@ -684,15 +696,16 @@ namespace Cylavik.DTS.UI.Forms
             try
             {
                 string hash = ""; string hashTemp = "";
-                FileStream str = new FileStream(FilePath, FileMode.Open, FileAccess.Read);
-                byte[] Hashdata = SHA1.Create().ComputeHash(str);
+                byte[] Hashdata;
+                // The stream is closed even when reading it fails.
+                using (FileStream str = new FileStream(FilePath, FileMode.Open, FileAccess.Read))
+                    Hashdata = SHA1.Create().ComputeHash(str);
                 foreach (byte Data in Hashdata)
                 {
                     hashTemp = Data.ToString("X").ToLower();
                     // Single-digit bytes are padded, so 0x0A gives "0a" and not "a".
                     hash += (hashTemp.Length == 1 ? "0" : "") + hashTemp;
                 }
-                str.Close();
                 return hash;
             }
             catch (Exception ex)
@@ -850,7 +863,8 @@ namespace Cylavik.DTS.UI.Forms
 							{
 								string temp = "";
 								bool validatevariavle = false;
-								for (int j = 0 ; j < otherFileArr[i].Length ; j ++)
+								int j;
+								for (j = 0 ; j < otherFileArr[i].Length ; j ++)
 								{
 									string charI = otherFileArr[i].Substring(j, 1);
 									// Placeholders take a fixed width from the front of the name:
@@ -866,7 +880,7 @@ namespace Cylavik.DTS.UI.Forms
 										{
 											if (temp.Equals("DD") || temp.Equals("MM") || temp.Equals("YY") || temp.Equals("AN"))
 											{
-												string code = otherfile.Substring(0, 2);
+												string code = otherfile.Substring(0, Math.Min(2, otherfile.Length));
 												if (!validateCode(temp, code))
 												{
 													validate = false;
@@ -878,7 +892,7 @@ namespace Cylavik.DTS.UI.Forms
 											}
 											if (temp.Equals("YY4") || temp.Equals("AN4"))
 											{
-												string code = otherfile.Substring(0, 4);
+												string code = otherfile.Substring(0, Math.Min(4, otherfile.Length));
 												if (!validateCode(temp, code))
 												{
 													validate = false;
@@ -890,7 +904,7 @@ namespace Cylavik.DTS.UI.Forms
 											}
 											if (temp.Equals("MDV"))
 											{
-												string code = otherfile.Substring(0, 8);
+												string code = otherfile.Substring(0, Math.Min(8, otherfile.Length));
 												if (!validateCode(temp, code))
 												{
 													validate = false;
@@ -913,10 +927,10 @@ namespace Cylavik.DTS.UI.Forms
 												// by one, case-sensitively.
 												if (temp.Equals(""))
 												{
-													// If the name is shorter than the pattern, Substring
-													// throws and the catch below reports the name as
-													// wrong.
-													string cha = otherfile.Substring(0, 1);
+													// A name shorter than the pattern gives a shorter
+													// piece, which fails this pattern, and the next
+													// pattern is tried.
+													string cha = otherfile.Substring(0, Math.Min(1, otherfile.Length));
 													if (charI.Equals(cha))
 													{
 														otherfile = otherfile.Substring(1, otherfile.Length - 1);
@@ -931,9 +945,9 @@ namespace Cylavik.DTS.UI.Forms
 									}
 								}
 
-								// A pattern is accepted only when no characters of the name are
-								// left over.
-								if (otherfile.Equals(""))
+								// A pattern is accepted only when it was read to its end and no
+								// characters of the name are left over.
+								if (otherfile.Equals("") && j == otherFileArr[i].Length)
 								{
 									validate = true;
 									break;

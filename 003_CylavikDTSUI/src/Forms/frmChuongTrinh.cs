@@ -340,13 +340,18 @@ namespace Cylavik.DTS.UI.Forms
         /// Each tick first checks that the service is reachable and that this machine's licence is
         /// valid, and skips the tick if either fails. It then rebuilds both work lists from every
         /// process, counts them to set up the progress bar, and starts one BackgroundWorker per
-        /// file. The tick does not wait for the workers, so a slow batch can overlap with the next
-        /// tick.
+        /// file. A tick that comes while the last batch is still running does nothing, so no file
+        /// is queued twice.
         /// </summary>
         private void timerAutomation_Tick(object sender, EventArgs e)
         {
             try
             {
+                if (numbered < numbertotal)
+                {
+                    return;
+                }
+
                 if (!CheckConnection())
                 {
                     return;
@@ -557,6 +562,9 @@ namespace Cylavik.DTS.UI.Forms
                 if (result == DialogResult.OK || result == DialogResult.Yes)
                 {
                     CheckExit = true;
+                    // This window stays hidden for good (a new login opens a new one), so its
+                    // automatic transfer stops.
+                    timerAutomation.Stop();
                     this.Visible = false;
                     frmDangNhap frm = new frmDangNhap();
                     frm.Show();
@@ -578,6 +586,7 @@ namespace Cylavik.DTS.UI.Forms
             try
             {
                 CheckExit = true;
+                timerAutomation.Stop();
                 this.Visible = false;
                 frmDangNhap frm = new frmDangNhap();
                 frm.Show();
@@ -753,7 +762,8 @@ namespace Cylavik.DTS.UI.Forms
                                 //gan lai voi moi mau file name.
                                 string tempName = "";
                                 bool openMark = false;
-                                for (int i = 0; i < arrFileName[k].Length; i++)
+                                int i;
+                                for (i = 0; i < arrFileName[k].Length; i++)
                                 {
                                     string val = arrFileName[k].Substring(i, 1);
                                     if (val.Equals("{"))
@@ -765,7 +775,7 @@ namespace Cylavik.DTS.UI.Forms
                                     {
                                         if (tempName.Equals("DD") || tempName.Equals("MM") || tempName.Equals("YY") || tempName.Equals("AN"))
                                         {
-                                            string v2 = fileName.Substring(0, 2);
+                                            string v2 = fileName.Substring(0, Math.Min(2, fileName.Length));
                                             if (!validateCode(tempName, v2))
                                             {
                                                 isMatch = false;
@@ -778,7 +788,7 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("YY4") || tempName.Equals("AN4"))
                                         {
-                                            string v2 = fileName.Substring(0, 4);
+                                            string v2 = fileName.Substring(0, Math.Min(4, fileName.Length));
                                             if (!validateCode(tempName, v2))
                                             {
                                                 isMatch = false;
@@ -791,7 +801,7 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("MDV"))
                                         {
-                                            string v2 = fileName.Substring(0, 8);
+                                            string v2 = fileName.Substring(0, Math.Min(8, fileName.Length));
                                             if (!validateCode(tempName, v2))
                                             {
                                                 isMatch = false;
@@ -804,7 +814,7 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("AN3"))
                                         {
-                                            string v2 = fileName.Substring(0, 3);
+                                            string v2 = fileName.Substring(0, Math.Min(3, fileName.Length));
                                             if (!validateCode(tempName, v2))
                                             {
                                                 isMatch = false;
@@ -817,7 +827,7 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("N"))
                                         {
-                                            string v2 = fileName.Substring(0, 1);
+                                            string v2 = fileName.Substring(0, Math.Min(1, fileName.Length));
                                             if (!validateCode(tempName, v2))
                                             {
                                                 isMatch = false;
@@ -845,7 +855,7 @@ namespace Cylavik.DTS.UI.Forms
                                         // literals.
                                         if (tempName.Equals(""))
                                         {
-                                            string valFileName = fileName.Substring(0, 1);
+                                            string valFileName = fileName.Substring(0, Math.Min(1, fileName.Length));
                                             if (val.Equals(valFileName))
                                             {
                                                 fileName = fileName.Substring(1, fileName.Length - 1);
@@ -859,10 +869,11 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                     }
                                 }
-                                // A pattern counts as a match only when it consumes the whole
-                                // name. Any trailing characters left over mean this pattern fails
-                                // and the next one is tried.
-                                if (fileName.Equals(""))
+                                // A pattern counts as a match only when it was read to its end and
+                                // consumed the whole name. A name too short for it, or trailing
+                                // characters left over, mean this pattern fails and the next one is
+                                // tried.
+                                if (fileName.Equals("") && i == arrFileName[k].Length)
                                 {
                                     isMatch = true;
                                     break;
@@ -1135,14 +1146,15 @@ namespace Cylavik.DTS.UI.Forms
             {
                 string hash = "";
                 string hashBuff = "";
-                FileStream fstrm = new FileStream(FilePath, FileMode.Open, FileAccess.Read);
-
-                foreach (byte b in SHA1.Create().ComputeHash(fstrm))
+                // The stream is closed even when reading it fails, so the file is not left locked.
+                using (FileStream fstrm = new FileStream(FilePath, FileMode.Open, FileAccess.Read))
                 {
-                    hashBuff = b.ToString("X").ToLower();
-                    hash += (hashBuff.Length == 1 ? "0" : "") + hashBuff;
+                    foreach (byte b in SHA1.Create().ComputeHash(fstrm))
+                    {
+                        hashBuff = b.ToString("X").ToLower();
+                        hash += (hashBuff.Length == 1 ? "0" : "") + hashBuff;
+                    }
                 }
-                fstrm.Close();
                 return hash;
             }
             catch (Exception ex)
@@ -1284,6 +1296,7 @@ namespace Cylavik.DTS.UI.Forms
                     f.Position = currentPosition;
                     if (!dtsServices.preAppendChunk(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), fileNameInProcess))
                     {
+                        throw new IOException("Máy chủ không tạo được file tạm: " + fileNameInProcess);
                     }
                     int i;
                     do
@@ -1310,13 +1323,15 @@ namespace Cylavik.DTS.UI.Forms
                         try
                         {
                             long dung;
-                            if (UserLoginClass.SoLanGuiLaiNeuLoi > 0)
+                            // A setting of zero means no resend: the chunk is still sent once.
+                            if (UserLoginClass.SoLanGuiLaiNeuLoi >= 0)
                             {
                                 retryCount = 0;
 
                                 // appendChunk is expected to return the offset it wrote at.
                                 // Matching currentPosition is taken as success, and anything else
-                                // is resent up to SoLanGuiLaiNeuLoi times.
+                                // is resent up to SoLanGuiLaiNeuLoi times. A chunk the server never
+                                // took ends the upload there, before the position moves past it.
                                 do
                                 {
                                     retryCount++;
@@ -1326,15 +1341,15 @@ namespace Cylavik.DTS.UI.Forms
                                         currentPosition, long.Parse(UserLoginClass.Id), UserLoginClass.Username);
                                 } while (dung != currentPosition && UserLoginClass.SoLanGuiLaiNeuLoi > retryCount);
 
-                                if (UserLoginClass.SoLanGuiLaiNeuLoi > retryCount)
+                                if (dung == currentPosition)
                                     retryTotalSuccess++;
                                 else
+                                {
                                     retryTotalFail++;
+                                    break;
+                                }
                             }
 
-                            // The position is advanced even when every retry came back with a
-                            // mismatched offset. In that case the chunk is only counted in
-                            // retryTotalFail.
                             currentPosition += i;
                         }
                         catch (Exception ex)
@@ -1370,16 +1385,16 @@ namespace Cylavik.DTS.UI.Forms
                     f.Close();
                 }
 
-                // With the integrity check off, no final status is written either locally or on
-                // the server. Both records keep their initial or processing state, and the file is
-                // not moved.
-                if (UserLoginClass.TN_KiemTraToanVenDuLieu)
+                // With the integrity check off, a file whose every byte was sent counts as
+                // matching. One cut short keeps its initial or processing records and is not
+                // moved, so the next tick sends it again.
+                if (UserLoginClass.TN_KiemTraToanVenDuLieu || currentPosition == fileSize)
                 {
                     string rr = "";
                     string currentFileHash = CalcFileHash(uploadFile);
                     try
                     {
-                        rr = dtsServices.checkFileHashUpload(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive, fileNameInProcess);
+                        rr = UserLoginClass.TN_KiemTraToanVenDuLieu ? dtsServices.checkFileHashUpload(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive, fileNameInProcess) : currentFileHash;
                     }
                     catch (Exception ex)
                     {
@@ -1424,6 +1439,8 @@ namespace Cylavik.DTS.UI.Forms
                 chunkStart, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(), retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail,
                 int.Parse(UserLoginClass.Id), UserLoginClass.Username,
                 (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Faile);
+                        e.Result = item.ProcessName + " - Truyền thất bại file: " + item.FileName;
+                        return;
                     }
                 }
 
@@ -1485,8 +1502,8 @@ namespace Cylavik.DTS.UI.Forms
         /// <summary>
         /// Runs on a worker thread. The server-supplied name is first confined to Files_TaiXuong.
         /// An existing file is then truncated, and the file is pulled chunk by chunk up to the size
-        /// the server reports. Any chunk error stops the loop, leaving a partial file that the hash
-        /// check marks as failed.
+        /// the server reports. Any chunk error or empty chunk stops the loop, leaving a partial
+        /// file that the hash check marks as failed.
         /// </summary>
         private void workerDownload_DoWorkDownload(object sender, DoWorkEventArgs e)
         {
@@ -1556,9 +1573,15 @@ namespace Cylavik.DTS.UI.Forms
                             byte[] data = dtsServices.downloadChunk(item.ProcessId, successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                                 item.FileName, item.FileName.Split('.')[item.FileName.Split('.').Length - 1], currentPosition, bytesInChunk, long.Parse(UserLoginClass.Id), UserLoginClass.Username);
 
+                            // An empty chunk before the reported size means the server has no
+                            // more to give, so the loop stops as it does on an error.
+                            if (data.Length == 0)
+                            {
+                                retryTotalFail++;
+                                break;
+                            }
                             fs.Write(data, 0, data.Length);
-                            // The position advances by the number of bytes actually returned. If
-                            // the server keeps returning an empty array, the loop never ends.
+                            // The position advances by the number of bytes actually returned.
                             currentPosition += data.Length;
 
                             retryTotalSuccess++;
@@ -1573,9 +1596,10 @@ namespace Cylavik.DTS.UI.Forms
                     fs.Close();
                 }
 
-                if (UserLoginClass.TN_KiemTraToanVenDuLieu)
+                // With the integrity check off, a file whose every byte arrived counts as matching.
+                if (UserLoginClass.TN_KiemTraToanVenDuLieu || currentPosition == fileSize)
                 {
-                    string serverHash = dtsServices.checkFileHashDownload(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive, item.FileName);
+                    string serverHash = UserLoginClass.TN_KiemTraToanVenDuLieu ? dtsServices.checkFileHashDownload(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive, item.FileName) : CalcFileHash(downloadLocation);
                     string downloadHash = CalcFileHash(downloadLocation);
                     if (downloadHash == serverHash)
                     {
@@ -1591,6 +1615,8 @@ namespace Cylavik.DTS.UI.Forms
                         dtsServices.updateActionLogTransfer(successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                 item.FileName, item.FileName.Split('.')[item.FileName.Split('.').Length - 1], localDate, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(),
                 retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, (int)TransferStatus.Status.Faile);
+                        e.Result = item.ProcessName + " - Tải về thất bại file: " + item.FileName;
+                        return;
                     }
                 }
 

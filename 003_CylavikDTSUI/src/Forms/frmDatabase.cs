@@ -438,8 +438,10 @@ namespace Cylavik.DTS.UI.Forms
                 
                 System.IO.Directory.CreateDirectory(path);
 
+                // Others may only add files to the folder (SQL Server writes the backup there);
+                // they can neither read nor replace the backups already in it.
                 DirectorySecurity securityRules = System.IO.Directory.GetAccessControl(path + "\\");
-                securityRules.AddAccessRule(new FileSystemAccessRule("Everyone", System.Security.AccessControl.FileSystemRights.FullControl, AccessControlType.Allow));
+                securityRules.AddAccessRule(new FileSystemAccessRule("Everyone", System.Security.AccessControl.FileSystemRights.CreateFiles, AccessControlType.Allow));
                 System.IO.Directory.SetAccessControl(path, securityRules);
 
                 bool exists = System.IO.Directory.Exists(path);
@@ -587,10 +589,6 @@ namespace Cylavik.DTS.UI.Forms
                         restore.Parameters.AddWithValue("@fileName", fileName);
                         restore.ExecuteNonQuery();
 
-                        string multiUser = "ALTER DATABASE [" + quotedName + "] SET Multi_User";
-                        SqlCommand multiUserC = new SqlCommand(multiUser, myConn);
-                        multiUserC.ExecuteNonQuery();
-
                         return true;
                     }
                     catch (SqlException e)
@@ -600,6 +598,14 @@ namespace Cylavik.DTS.UI.Forms
                     }
                     finally
                     {
+                        // The database goes back to multi-user whether or not the restore worked,
+                        // so a failed restore does not lock the other clients out.
+                        if (myConn.State == System.Data.ConnectionState.Open)
+                        {
+                            string multiUser = "ALTER DATABASE [" + nameDatabase.Replace("]", "]]") + "] SET Multi_User";
+                            SqlCommand multiUserC = new SqlCommand(multiUser, myConn);
+                            multiUserC.ExecuteNonQuery();
+                        }
                         myConn.Close();
                     }
                 }

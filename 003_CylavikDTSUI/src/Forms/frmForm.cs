@@ -130,11 +130,11 @@ namespace Cylavik.DTS.UI.Forms
         }
         #endregion
 
-        #region "TXTTIMKIEM_KEYDOWN"
-        private void txtTimKiem_KeyDown(object sender, KeyEventArgs e)
+        #region "TXTTIMKIEM_KEYUP"
+        private void txtTimKiem_KeyUp(object sender, KeyEventArgs e)
         {
-            // Runs on every key press, including Ctrl shortcuts. An empty or blank box reloads
-            // everything.
+            // Runs when each key is released, so the key's character is already in the box, and
+            // also for Ctrl shortcuts. An empty or blank box reloads everything.
             if (txtTimKiem.Text.Trim().Length == 0)
                 GetAllData();
             else
@@ -160,8 +160,8 @@ namespace Cylavik.DTS.UI.Forms
                 switch (e.KeyCode)
                 {
                     case Keys.N:
-                        // Shortcuts check Visible, not Enabled, so a button disabled by CheckFunc
-                        // can still be triggered from the keyboard.
+                        // The save, edit and delete shortcuts check Enabled as well as Visible, so
+                        // a button disabled by CheckFunc cannot be triggered from the keyboard.
                         if (btn_Admin_ChucNang_NhapLai_UnCheckRole.Visible)
                         {
                             ResetControl();
@@ -172,10 +172,11 @@ namespace Cylavik.DTS.UI.Forms
                         Utility.CheckAllItemInDataGridView(dgvForm);
                         break;
                     case Keys.L:
-                        // Unlike the Save button, Ctrl+L does not clear the fields after saving.
-                        if (btn_Admin_ChucNang_Luu.Visible)
+                        // Like the Save button, Ctrl+L clears the fields after saving.
+                        if (btn_Admin_ChucNang_Luu.Visible && btn_Admin_ChucNang_Luu.Enabled)
                         {
                             CreateOrUpdateChucNang();
+                            ResetControl();
                         }
                         break;
                     case Keys.K:
@@ -188,13 +189,13 @@ namespace Cylavik.DTS.UI.Forms
                         }
                         break;
                     case Keys.S:
-                        if (btn_Admin_ChucNang_Sua.Visible)
+                        if (btn_Admin_ChucNang_Sua.Visible && btn_Admin_ChucNang_Sua.Enabled)
                         {
                             SuaThongTinUser();
                         }
                         break;
                     case Keys.W:
-                        if (btn_Admin_ChucNang_Xoa.Visible)
+                        if (btn_Admin_ChucNang_Xoa.Visible && btn_Admin_ChucNang_Xoa.Enabled)
                         {
                             XoaThongTinForm();
                         }
@@ -253,13 +254,16 @@ namespace Cylavik.DTS.UI.Forms
         {
             try
             {
-                dgvForm.Rows[currentrow].Cells[0].Value = list.Id;
-                dgvForm.Rows[currentrow].Cells[1].Value = false;
-                dgvForm.Rows[currentrow].Cells[3].Value = list.Form_Name;
-                dgvForm.Rows[currentrow].Cells[4].Value = list.Name;
-                dgvForm.Rows[currentrow].Cells[5].Value = list.Public == 0 ? "Không" : "Có" ;
-                dgvForm.Rows[currentrow].Cells[6].Value = list.Note;
-                dgvForm.Rows[currentrow].Cells[7].Value = Utility.TrangThaiFromInt(int.Parse(list.Status.ToString()));
+                // The record's own row, found by its Id, wherever the current row has moved since
+                // Edit.
+                DataGridViewRow row = dgvForm.Rows.Cast<DataGridViewRow>().First(r => list.Id.Equals(r.Cells[0].Value));
+                row.Cells[0].Value = list.Id;
+                row.Cells[1].Value = false;
+                row.Cells[3].Value = list.Form_Name;
+                row.Cells[4].Value = list.Name;
+                row.Cells[5].Value = list.Public == 0 ? "Không" : "Có" ;
+                row.Cells[6].Value = list.Note;
+                row.Cells[7].Value = Utility.TrangThaiFromInt(int.Parse(list.Status.ToString()));
             }
             catch (Exception ex)
             {
@@ -312,8 +316,6 @@ namespace Cylavik.DTS.UI.Forms
                 form.Public = iPublic;
 
                 formbo.Update(form);
-                // Writes into the grid row at currentrow. If the user moved to another row after
-                // pressing Edit, that other row is overwritten on screen.
                 UpdateDataToDataGridView(form);
                 ActionLog.InsertLog(string.Format("Cập nhật bản ghi trong form {0}", "quản lý form"), "Update bản ghi có formname= " + fname, int.Parse(UserLoginClass.Id)); 
             }  
@@ -323,7 +325,8 @@ namespace Cylavik.DTS.UI.Forms
         #region "SUAWTHONGTINUSER"
         private void SuaThongTinUser()
         {
-            // Throws if there are no rows or the Id cell is null; nothing here catches it.
+            // Does nothing when no valid grid row has been entered, e.g. when the grid is empty.
+            if (currentrow < 0 || currentrow >= dgvForm.Rows.Count) return;
             var temp = dgvForm.Rows[currentrow].Cells[0].Value.ToString();
             form = formbo.GetFormById(int.Parse(temp));
             id = form.Id.ToString();
@@ -482,8 +485,8 @@ namespace Cylavik.DTS.UI.Forms
         }
         private void button2_Click(object sender, EventArgs e)
         {
-            // Opens the role permissions for the row at currentrow. This throws if the grid is
-            // empty.
+            // Opens the role permissions for the row at currentrow; an empty grid has none.
+            if (currentrow < 0 || currentrow >= dgvForm.Rows.Count) return;
             frmRole_Form frmForm = new frmRole_Form(int.Parse(dgvForm.Rows[currentrow].Cells[0].Value.ToString()));
             frmForm.ShowDialog();
             frmForm.Dispose();

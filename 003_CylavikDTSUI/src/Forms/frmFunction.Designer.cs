@@ -260,7 +260,7 @@ namespace Cylavik.DTS.UI.Forms
             this.txtTimKiem.Name = "txtTimKiem";
             this.txtTimKiem.Size = new System.Drawing.Size(191, 21);
             this.txtTimKiem.TabIndex = 16;
-            this.txtTimKiem.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTimKiem_KeyDown);
+            this.txtTimKiem.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtTimKiem_KeyUp);
             //
             // dialogSaveReport
             //

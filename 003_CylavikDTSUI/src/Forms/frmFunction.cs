@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Cylavik.DTS.Core.Utils;
 using Cylavik.DTS.Data.Model;
@@ -113,11 +114,12 @@ namespace Cylavik.DTS.UI.Forms
             Close();
         }
 
-        private void txtTimKiem_KeyDown(object sender, KeyEventArgs e)
+        private void txtTimKiem_KeyUp(object sender, KeyEventArgs e)
         {
             {
-                // This runs on every key press, including Ctrl shortcuts. Blank text reloads all
-                // functions; anything else searches with the untrimmed text.
+                // This runs when each key is released, once its character is in the box, and for
+                // Ctrl shortcuts too. Blank text reloads all functions; anything else searches
+                // with the untrimmed text.
                 if (txtTimKiem.Text.Trim().Length == 0)
                     GetAllData();
                 else
@@ -135,7 +137,9 @@ namespace Cylavik.DTS.UI.Forms
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // This uses the last row recorded by RowEnter. The Id in cell 0 must parse as an int.
+            // This uses the last row recorded by RowEnter, and an empty grid has none. The Id in
+            // cell 0 must parse as an int.
+            if (currentrow < 0 || currentrow >= dgvFunction.Rows.Count) return;
             frmRole_Func frm = new frmRole_Func(int.Parse(dgvFunction.Rows[currentrow].Cells[0].Value.ToString()));
             frm.ShowDialog();
             frm.Dispose();
@@ -143,25 +147,29 @@ namespace Cylavik.DTS.UI.Forms
 
         private void dgvFunction_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A header double click gives RowIndex -1 and opens nothing.
+            if (e.RowIndex < 0)
+                return;
             try
             {
-                // Any exception is swallowed here, which includes a header double click that gives
-                // RowIndex -1.
                 currentrow = e.RowIndex;
                 frmRole_Func frm = new frmRole_Func(int.Parse(dgvFunction.Rows[currentrow].Cells[0].Value.ToString()));
                 frm.ShowDialog();
                 frm.Dispose();
             
             }
-            catch { }
+            catch (Exception ex)
+            {
+                LogService.Service.Error(ex.Message, ex);
+            }
         }
 
         private void cbbFormFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is treated as "no filter" and leaves the grid unchanged. The list is taken
-            // as is from GetAllForm, so that entry is a real form, and its functions cannot be
-            // shown through this filter.
-            if (cbbFormFilter.SelectedIndex == 0) return;
+            // The calls raised while Load binds the list (ValueMember still empty) leave the grid
+            // with every function. After that each entry, the first included, is a real form
+            // whose functions are shown.
+            if (cbbFormFilter.SelectedIndex < 0 || cbbFormFilter.ValueMember != "Id") return;
             listFunction = functionbo.GetFunctionByFormId(int.Parse(((DTS_FORM)cbbFormFilter.SelectedItem).Id.ToString()));
             LoadDataToDataGridView(listFunction);
             
@@ -178,8 +186,8 @@ namespace Cylavik.DTS.UI.Forms
                 switch (e.KeyCode)
                 {
                     case Keys.N:
-                        // Shortcuts check Visible rather than Enabled, so a button that CheckFunc
-                        // disabled can still be triggered through its shortcut.
+                        // The save, edit and delete shortcuts check Enabled as well as Visible, so
+                        // a button that CheckFunc disabled cannot be triggered through its shortcut.
                         if (btn_Admin_ChucNang_NhapLai_UnCheckRole.Visible)
                         {
                             ResetControl();
@@ -192,9 +200,11 @@ namespace Cylavik.DTS.UI.Forms
                         Utility.CheckAllItemInDataGridView(dgvFunction);
                         break;
                     case Keys.L:
-                        if (btn_Admin_ChucNang_Luu.Visible)
+                        // Like the Save button, Ctrl+L clears the fields after saving.
+                        if (btn_Admin_ChucNang_Luu.Visible && btn_Admin_ChucNang_Luu.Enabled)
                         {
                             CreateOrUpdateChucNang();
+                            ResetControl();
                         }
                         break;
                     case Keys.K:
@@ -207,13 +217,13 @@ namespace Cylavik.DTS.UI.Forms
                         }
                         break;
                     case Keys.S:
-                        if (btn_Admin_ChucNang_Sua.Visible)
+                        if (btn_Admin_ChucNang_Sua.Visible && btn_Admin_ChucNang_Sua.Enabled)
                         {
                             SuaThongTinUser();
                         }
                         break;
                     case Keys.W:
-                        if (btn_Admin_ChucNang_Xoa.Visible)
+                        if (btn_Admin_ChucNang_Xoa.Visible && btn_Admin_ChucNang_Xoa.Enabled)
                         {
                             XoaThongTinForm();
                         }
@@ -249,9 +259,8 @@ namespace Cylavik.DTS.UI.Forms
                 dgvFunction.Rows[rowIndex].Cells[2].Value = (rowIndex + 1);
                 dgvFunction.Rows[rowIndex].Cells[3].Value = entityForm.Func_Name;
                 dgvFunction.Rows[rowIndex].Cells[4].Value = entityForm.Name;
-                // A Public value of null counts as "Có", and only an explicit 0 shows "Không".
-                // Elsewhere, null is treated as not public.
-                dgvFunction.Rows[rowIndex].Cells[5].Value = entityForm.Public == 0 && entityForm.Public.HasValue ? "Không" : "Có";
+                // Only Public == 1 shows "Có"; a null Public is not public, as CheckFunc treats it.
+                dgvFunction.Rows[rowIndex].Cells[5].Value = entityForm.Public == 1 ? "Có" : "Không";
                 dgvFunction.Rows[rowIndex].Cells[6].Value = entityForm.Note;
                 dgvFunction.Rows[rowIndex].Cells[7].Value =
                     Utility.TrangThaiFromInt(int.Parse(entityForm.Status.ToString()));
@@ -272,16 +281,18 @@ namespace Cylavik.DTS.UI.Forms
         {
             try
             {
-                
-                dgvFunction.Rows[currentrow].Cells[0].Value = list.Id;
-                dgvFunction.Rows[currentrow].Cells[1].Value = false;
-                dgvFunction.Rows[currentrow].Cells[3].Value = list.Func_Name;
-                dgvFunction.Rows[currentrow].Cells[4].Value = list.Name;
-                dgvFunction.Rows[currentrow].Cells[5].Value = list.Public == 0 && list.Public.HasValue ? "Không" : "Có";
-                dgvFunction.Rows[currentrow].Cells[6].Value = list.Note;
-                dgvFunction.Rows[currentrow].Cells[7].Value =
+                // The record's own row, found by its Id, wherever the current row has moved since
+                // Edit.
+                DataGridViewRow row = dgvFunction.Rows.Cast<DataGridViewRow>().First(r => list.Id.Equals(r.Cells[0].Value));
+                row.Cells[0].Value = list.Id;
+                row.Cells[1].Value = false;
+                row.Cells[3].Value = list.Func_Name;
+                row.Cells[4].Value = list.Name;
+                row.Cells[5].Value = list.Public == 1 ? "Có" : "Không";
+                row.Cells[6].Value = list.Note;
+                row.Cells[7].Value =
                     Utility.TrangThaiFromInt(int.Parse(list.Status.ToString()));
-                dgvFunction.Rows[currentrow].Cells[8].Value = returnFormName(int.Parse(list.FormId.ToString()));
+                row.Cells[8].Value = returnFormName(int.Parse(list.FormId.ToString()));
             }
             catch (Exception this_exception)
             {
@@ -341,8 +352,7 @@ namespace Cylavik.DTS.UI.Forms
             else
             {
                 // The previously loaded entity is mutated in place, which keeps its Id for Update.
-                // UpdateDataToDataGridView then writes into the row at currentrow, which has to
-                // still be the row that was edited.
+                // UpdateDataToDataGridView then writes into that record's own row.
                 function.Name = name;
                 function.Func_Name = funcName;
                 function.Status = trangThai;
@@ -359,6 +369,8 @@ namespace Cylavik.DTS.UI.Forms
 
         private void SuaThongTinUser()
         {
+            // Does nothing when no valid grid row has been entered, e.g. when the grid is empty.
+            if (currentrow < 0 || currentrow >= dgvFunction.Rows.Count) return;
             string idSua = dgvFunction.Rows[currentrow].Cells[0].Value.ToString();
             function = functionbo.GetFunctionById(int.Parse(idSua));
             id = function.Id.ToString();
@@ -369,9 +381,9 @@ namespace Cylavik.DTS.UI.Forms
             // box is sorted, so index 0 is "Hoạt động".
             ckbPublic.Checked = function.Public == 1 && function.Public.HasValue ? true : false;
             cbbStatus.SelectedIndex = function.Status == 1 && function.Status.HasValue ? 0 : 1;
-            // SelectedItem only takes effect if GetFormById returns an instance equal to an item
-            // in the bound list. Otherwise the previous selection stays.
-            cbbForm.SelectedItem = formbo.GetFormById(function.FormId.Value);
+            // The form is chosen by its Id (the ValueMember): the list holds other instances than
+            // GetFormById would return, and Mono clears the selection for an item not in the list.
+            cbbForm.SelectedValue = function.FormId.Value;
         }
 
         private void XoaThongTinForm()
@@ -479,7 +491,7 @@ namespace Cylavik.DTS.UI.Forms
                         dgvFunction.Rows[item].Cells[2].Value = stt;
                         dgvFunction.Rows[item].Cells[3].Value = list[item].Func_Name;
                         dgvFunction.Rows[item].Cells[4].Value = list[item].Name;
-                        dgvFunction.Rows[item].Cells[5].Value = list[item].Public == 0 && list[item].Public.HasValue ? "Không" : "Có";
+                        dgvFunction.Rows[item].Cells[5].Value = list[item].Public == 1 ? "Có" : "Không";
                         dgvFunction.Rows[item].Cells[6].Value = list[item].Note;
                         dgvFunction.Rows[item].Cells[7].Value =
                             Utility.TrangThaiFromInt(int.Parse(list[item].Status.ToString()));
@@ -506,8 +518,8 @@ namespace Cylavik.DTS.UI.Forms
         {
             try
             {
-                // Every grid row change updates currentrow, so edit, update and role actions all
-                // follow the last entered row.
+                // Every grid row change updates currentrow, so edit and role actions follow the
+                // last entered row.
                 currentrow = e.RowIndex;
             }
             catch

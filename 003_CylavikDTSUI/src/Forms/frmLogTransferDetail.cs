@@ -33,8 +33,8 @@ namespace Cylavik.DTS.UI.Forms
         }
 
         /// <summary>
-        /// This holds the rows loaded in Load. Export and delete both work from this list, so it
-        /// stays as loaded even after the rows are deleted.
+        /// This holds the rows loaded in Load. Export and delete both work from this list, which
+        /// is emptied, with the grid, once the rows are deleted.
         /// </summary>
         private List<DTS_LOG_TRANFER_DETAIL> listLog = new List<DTS_LOG_TRANFER_DETAIL>();
 
@@ -138,6 +138,7 @@ namespace Cylavik.DTS.UI.Forms
                 Utility.ExportToExcel(ds, savefiledialog.FileName);
                 MessageBox.Show("Export thành công!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
+            savefiledialog.Dispose();
         }
 
         /// <summary>
@@ -199,6 +200,10 @@ namespace Cylavik.DTS.UI.Forms
                     {
                         logtransferdetailbo.Delete(listLog[i]);
                     }
+                    // The deleted rows leave the list and the grid, so a second delete or an
+                    // export no longer sees them.
+                    listLog.Clear();
+                    LoadDataToDataGridView(listLog);
                     MessageBox.Show("Xóa thành công!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }

@@ -143,9 +143,11 @@ namespace Cylavik.DTS.UI.Forms {
         }
         private void workerGetFileList_DoWork(object sender, DoWorkEventArgs e) {
             // Each fetch builds a new client from the current address and stores it in the static
-            // field. It has no proxy settings, unlike dtsServices.
+            // field, with the proxy settings of dtsServices.
             WebService = new services();
             WebService.Url = UserLoginClass.DiaChiWebService;
+            WebService.Proxy = dtsServices.Proxy;
+            WebService.UseDefaultCredentials = dtsServices.UseDefaultCredentials;
             try {
                 var files = WebService.getFilesList(UserLoginClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive));
                 e.Result = files;
@@ -193,8 +195,8 @@ namespace Cylavik.DTS.UI.Forms {
                 return;
             }
 
-            // The buttons and process combo are re-enabled by the first download that finishes
-            // without error or cancel, even if others are still running.
+            // The buttons and process combo are re-enabled by the first download that finishes,
+            // even if others are still running.
             DisableControl(false);
             var items = new List<string>(lstDownloadFiles.SelectedItems.Count);
             foreach (ListViewItem item in lstDownloadFiles.SelectedItems) {
@@ -246,17 +248,15 @@ namespace Cylavik.DTS.UI.Forms {
             try {
                 var guid = ((FileTransferBase)sender).Guid;
                 if (e.Error != null) {
-                    // Errors and cancels end the task panel entry but leave the controls disabled.
                     taskPanel1.EndOperation(guid, e.Error);
-                    return;
-                }
-                if (e.Cancelled) {
+                } else if (e.Cancelled) {
                     taskPanel1.EndOperation(guid, new Exception("Cancelled"));
-                    return;
+                } else {
+                    taskPanel1.EndOperation(guid, null);
                 }
-                taskPanel1.EndOperation(guid, null);
-                // The grid and buttons are updated through Invoke so they are touched only on the
-                // UI thread.
+                // Errors and cancels give the controls back too, so the user can try again. The
+                // grid and buttons are updated through Invoke so they are touched only on the UI
+                // thread.
                 Invoke((ThreadStart)delegate {
                     DisableControl(true);
 
@@ -341,11 +341,15 @@ namespace Cylavik.DTS.UI.Forms {
             return "";
         }
         /// <summary>
-        /// The export knows only 0 and 1. Every other code, including 2 and 3, becomes "Sai hash".
+        /// The export knows 0, 1 and 3 (still downloading). Every other code, 2 included, becomes
+        /// "Sai hash".
         /// </summary>
         private string ReturnStatus(int s) {
             if (s == 0) {
                 return "Lỗi";
+            }
+            if (s == 3) {
+                return "Đang download";
             }
             return s == 1 ? "Thành công" : "Sai hash";
         }

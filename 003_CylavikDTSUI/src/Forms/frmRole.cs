@@ -23,8 +23,8 @@ namespace Cylavik.DTS.UI.Forms
         private FormBO formbo = new FormBO();
         private List<DTS_ROLE> listRole;
         /// <summary>
-        /// Set by the grid's RowEnter event. Editing reads this row, and UpdateDataToDataGridView
-        /// writes back to it, so the grid row must not change between loading a role and saving it.
+        /// Set by the grid's RowEnter event. Editing reads this row; UpdateDataToDataGridView finds
+        /// the saved role's own row by its Id.
         /// </summary>
         private int currentrow;
 
@@ -125,10 +125,10 @@ namespace Cylavik.DTS.UI.Forms
             this.Close();
         }
 
-        private void txtTimKiem_KeyDown(object sender, KeyEventArgs e)
+        private void txtTimKiem_KeyUp(object sender, KeyEventArgs e)
         {
-            // KeyDown fires before the pressed key changes the text, so the search uses the text
-            // as it was before this key.
+            // KeyUp fires after the pressed key has changed the text, so the search uses the text
+            // as it now reads.
             if (txtTimKiem.Text.Trim().Length == 0) GetAllData();
             else
             {
@@ -165,7 +165,9 @@ namespace Cylavik.DTS.UI.Forms
                         // only fires because KeyPreview is on.
                         if (btn_Admin_ChucNang_Luu.Visible && btn_Admin_ChucNang_Luu.Enabled)
                         {
+                            // Like the Save button, Ctrl+L clears the fields after saving.
                             CreateOrUpdateChucNang();
+                            ResetControl();
                         }
                         break;
                     case Keys.K:
@@ -411,11 +413,14 @@ namespace Cylavik.DTS.UI.Forms
         {
             try
             {
-                dgvForm.Rows[currentrow].Cells[0].Value = list.Id;
-                dgvForm.Rows[currentrow].Cells[1].Value = false;
-                dgvForm.Rows[currentrow].Cells[3].Value = list.Name;
-                dgvForm.Rows[currentrow].Cells[4].Value = list.Note;
-                dgvForm.Rows[currentrow].Cells[5].Value = Utility.TrangThaiFromInt(int.Parse(list.Status.ToString()));
+                // The role's own row, found by its Id, wherever the current row has moved since
+                // Edit.
+                DataGridViewRow row = dgvForm.Rows.Cast<DataGridViewRow>().First(r => list.Id.Equals(r.Cells[0].Value));
+                row.Cells[0].Value = list.Id;
+                row.Cells[1].Value = false;
+                row.Cells[3].Value = list.Name;
+                row.Cells[4].Value = list.Note;
+                row.Cells[5].Value = Utility.TrangThaiFromInt(int.Parse(list.Status.ToString()));
             }
             catch (Exception ex)
             {

@@ -160,10 +160,13 @@ namespace Cylavik.DTS.UI.Forms
                 FileStream fo;
                 try
                 {
-                    fo = new FileStream(filePathBefore, FileMode.Open, FileAccess.Read);
-                    if (fo != null && fo.Length > 0)
+                    // The stream is closed whatever the file's length, an empty file included.
+                    using (fo = new FileStream(filePathBefore, FileMode.Open, FileAccess.Read))
                     {
-                        fo.Close();
+                        if (fo != null && fo.Length > 0)
+                        {
+                            fo.Close();
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -420,6 +423,7 @@ namespace Cylavik.DTS.UI.Forms
         {
             if (s == 0) return "Lỗi";
             else if (s == 1) return "Thành công";
+            else if (s == 3) return "Đang upload";
             else return "Sai hash";
         }
 
@@ -504,8 +508,9 @@ namespace Cylavik.DTS.UI.Forms
             else
             {
                 taskPanel1.EndOperation(guid, null);
-                this.Invoke(new ThreadStart(this.ReloadSentHistory));
             }
+            // A failed or cancelled upload gives the controls back too, so the user can try again.
+            this.Invoke(new ThreadStart(this.ReloadSentHistory));
         }    
 
         /// <summary>
@@ -844,7 +849,8 @@ namespace Cylavik.DTS.UI.Forms
                             if (!isMatch)
                             {
                                 bool isBuildCode = false;
-                                for (int index = 0; index < formulaArraySplit[i].Length; index++)
+                                int index;
+                                for (index = 0; index < formulaArraySplit[i].Length; index++)
                                 {
                                     string indexOfCurrent = formulaArraySplit[i].Substring(index, 1);
                                     if (indexOfCurrent.Equals("{"))
@@ -857,7 +863,7 @@ namespace Cylavik.DTS.UI.Forms
                                         if (codeType.Equals("DD") || codeType.Equals("MM") || codeType.Equals("YY") || codeType.Equals("AN"))
                                         {
                                                 //1. Kiểm tra phần kiểu tương ứng
-                                            string fileTypeCurrent = fileCompare.Substring(0, 2);
+                                            string fileTypeCurrent = fileCompare.Substring(0, Math.Min(2, fileCompare.Length));
                                             if (!validateCode(codeType, fileTypeCurrent))
                                             {
                                                 isMatch = false;
@@ -867,7 +873,7 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (codeType.Equals("YY4") || codeType.Equals("AN4"))
                                         {
-                                            string fileTypeCurrent = fileCompare.Substring(0, 4);
+                                            string fileTypeCurrent = fileCompare.Substring(0, Math.Min(4, fileCompare.Length));
                                             if (!validateCode(codeType, fileTypeCurrent))
                                             {
                                                 isMatch = false;
@@ -878,7 +884,7 @@ namespace Cylavik.DTS.UI.Forms
 
                                         if (codeType.Equals("MDV"))
                                         {
-                                            string fileTypeCurrent = fileCompare.Substring(0, 8);
+                                            string fileTypeCurrent = fileCompare.Substring(0, Math.Min(8, fileCompare.Length));
                                             if (!validateCode(codeType, fileTypeCurrent))
                                             {
                                                 isMatch = false;
@@ -889,7 +895,7 @@ namespace Cylavik.DTS.UI.Forms
 
                                         if (codeType.Equals("AN3"))
                                         {
-                                            string fileTypeCurrent = fileCompare.Substring(0, 3);
+                                            string fileTypeCurrent = fileCompare.Substring(0, Math.Min(3, fileCompare.Length));
                                             if (!validateCode(codeType, fileTypeCurrent))
                                             {
                                                 isMatch = false;
@@ -900,7 +906,7 @@ namespace Cylavik.DTS.UI.Forms
 
                                         if (codeType.Equals("N"))
                                         {
-                                            string fileTypeCurrent = fileCompare.Substring(0, 1);
+                                            string fileTypeCurrent = fileCompare.Substring(0, Math.Min(1, fileCompare.Length));
                                             if (!validateCode(codeType, fileTypeCurrent))
                                             {
                                                 isMatch = false;
@@ -922,7 +928,7 @@ namespace Cylavik.DTS.UI.Forms
                                         //2. Kiểm tra phần tên khác
                                         if (codeType.Equals(""))
                                         {
-                                            string fileTypeCurrent = fileCompare.Substring(0, 1);
+                                            string fileTypeCurrent = fileCompare.Substring(0, Math.Min(1, fileCompare.Length));
                                             if (indexOfCurrent.Equals(fileTypeCurrent))
                                             {
                                                 fileCompare = fileCompare.Substring(1, fileCompare.Length - 1);
@@ -936,7 +942,7 @@ namespace Cylavik.DTS.UI.Forms
                                     }
                                 }
                                 // check fileName
-                                if (fileCompare.Equals(""))
+                                if (fileCompare.Equals("") && index == formulaArraySplit[i].Length)
                                 {
                                     isMatch = true;
                                     break;
@@ -1207,6 +1213,9 @@ namespace Cylavik.DTS.UI.Forms
 
         private void dgvFile_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A header double click gives RowIndex -1 and names no file.
+            if (e.RowIndex < 0)
+                return;
             if (dgvFile.Rows[e.RowIndex].Cells[0].ReadOnly &&
                 IsCheckFile && !((bool)dgvFile.Rows[e.RowIndex].Cells[0].Value))
             {
@@ -1219,7 +1228,7 @@ namespace Cylavik.DTS.UI.Forms
                 MessageBox.Show(str, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            else
+            else if (IsCheckFile)
             {
                 MessageBox.Show("File hợp lệ!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;

@@ -195,7 +195,10 @@ namespace UploadWinClient
                     }
 
                     if (ctr != null)
+                    {
                         this.Controls.Remove(ctr);
+                        ctr.Dispose();
+                    }
 
                     // The next free slot moves up one row even when no row was found for removal.
                     NextPanelPoint.Y -= TaskPanelItemHeight;

@@ -30,8 +30,18 @@ namespace Cylavik.DTS.UI.UserControls
         /// </summary>
         public void RunWorkerSync(DoWorkEventArgs e)
         {
-            OnDoWork(e);
-            OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, null, false));
+            // As with RunWorkerAsync, an exception from OnDoWork reaches the completion event as
+            // its Error, instead of escaping into the caller's thread.
+            Exception error = null;
+            try
+            {
+                OnDoWork(e);
+            }
+            catch (Exception ex)
+            {
+                error = ex;
+            }
+            OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, error, false));
         }
 
         /// <summary>
@@ -121,7 +131,8 @@ namespace Cylavik.DTS.UI.UserControls
             }
 
             e.Result = string.Format("Đã nhận {0} / {1}", CalcFileSize(Offset), filesizetext);
-            if (IncludeHashVerification)
+            // Without the check, only a file received to its end is finished, and counts as matching.
+            if (IncludeHashVerification || Offset == maxFileSize)
             {
                 ReportProgress(99, "Đang kiểm tra toàn vẹn file...");
                 HashThread = new Thread(CheckLocalFileHash);
@@ -138,7 +149,7 @@ namespace Cylavik.DTS.UI.UserControls
                 WebService.Timeout = 30000;
                 HashThread.Join();
 
-                bool match = LocalFileHash == RemoteFileHash;
+                bool match = !IncludeHashVerification || LocalFileHash == RemoteFileHash;
                 e.Result = string.Format(match ? "Hashes match exactly\nLocal hash:  {0}\nServer hash: {1}" : "Hashes are different!\nLocal hash:  {0}\nServer hash: {1}", LocalFileHash, RemoteFileHash);
                 logfile.EndDate = DateTime.Now;
                 logfile.Number = NumSuccess + NumFail;

@@ -32,10 +32,19 @@ namespace Cylavik.DTS.UI.UserControls
         /// <param name="e"></param>
         public void RunWorkerSync(DoWorkEventArgs e)
         {
-            // Runs on the calling thread, and the completion event is raised with no error and not
-            // cancelled. Any exception from OnDoWork propagates to the caller instead.
-            OnDoWork(e);
-            OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, null, false));
+            // Runs on the calling thread and raises the completion event, never cancelled. As with
+            // RunWorkerAsync, an exception from OnDoWork ends the work and reaches that event as
+            // its Error, instead of escaping into the caller's thread.
+            Exception error = null;
+            try
+            {
+                OnDoWork(e);
+            }
+            catch (Exception ex)
+            {
+                error = ex;
+            }
+            OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, error, false));
         }
 
         /// <summary>
@@ -149,13 +158,12 @@ namespace Cylavik.DTS.UI.UserControls
                     int countrepeat = 0;
                     try
                     {
-                        // Starts equal to Offset, so when SoLanGuiLaiNeuLoi is zero or less no
-                        // call is made and no chunk is sent, yet Offset still advances below.
                         long chunkResult = Offset;
 
                         // Upload the chunk 
-                        // Send gui lhi
-                        if (UserLoginClass.SoLanGuiLaiNeuLoi > 0)
+                        // Send gui lhi: a setting of zero means no resend, and the chunk is still
+                        // sent once.
+                        if (UserLoginClass.SoLanGuiLaiNeuLoi >= 0)
                         {
                             countrepeat = 0;
                             do
@@ -181,10 +189,9 @@ namespace Cylavik.DTS.UI.UserControls
                             }
                             while (chunkResult != Offset && UserLoginClass.SoLanGuiLaiNeuLoi > countrepeat);
 
-                            // Success is judged by the attempt count, not by chunkResult. If the
-                            // offset first matches on the last allowed attempt, countrepeat equals
-                            // SoLanGuiLaiNeuLoi and the chunk is counted as a failure.
-                            if (UserLoginClass.SoLanGuiLaiNeuLoi > countrepeat) NumSuccess++; else NumFail++;
+                            // Success is judged by chunkResult. A chunk the server never took ends
+                            // the upload there, before Offset moves past it.
+                            if (chunkResult == Offset) NumSuccess++; else { NumFail++; break; }
                         }
                         // Adjust chunk size if needed
                         if (AutoSetChunkSize)
@@ -276,7 +283,8 @@ namespace Cylavik.DTS.UI.UserControls
             #endregion
             #region Kiem tra file
 
-            if (IncludeHashVerification)
+            // Without the check, only a file sent to its end is compared, and so finished.
+            if (IncludeHashVerification || Offset == maxFileSize)
             {
                 ReportProgress(99, "Đang kiểm tra toàn vẹn file...");
 
@@ -310,6 +318,9 @@ namespace Cylavik.DTS.UI.UserControls
                 WebService.Timeout = 30000;
 
                 HashThread.Join();
+                // With the check turned off, a file whose every byte was sent counts as matching.
+                if (!IncludeHashVerification)
+                    RemoteFileHash = LocalFileHash;
 
                 // Match hashes
                 if (LocalFileHash == RemoteFileHash)
@@ -363,6 +374,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                     }
                     catch (Exception ex)
                     {
+                        LogService.Service.Error(ex.Message);
                     }
                     try
                     {
@@ -436,6 +448,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                     }
                     catch (Exception ex)
                     {
+                        LogService.Service.Error(ex.Message);
                     }
                 }
             }
