@@ -293,6 +293,29 @@ namespace Cylavik.DTS.Tests
         }
 
         [Fact]
+        public void LogoutStopsTheAutomaticTransferOfTheHiddenWindow()
+        {
+            UserLoginClass.TuDongTruyenNhan = true;
+            UserLoginClass.Time = 5;
+            try
+            {
+                using (var main = (frmChuongTrinh)Ui.Open(new frmChuongTrinh()))
+                {
+                    Timer timer = Ui.Get<Timer>(main, "timerAutomation");
+                    Assert.True(timer.Enabled);
+                    main.LogouttApplicationInChild();
+                    Assert.False(timer.Enabled);
+                    foreach (Form login in Application.OpenForms.Cast<Form>().OfType<frmDangNhap>().ToList())
+                        login.Dispose();
+                }
+            }
+            finally
+            {
+                UserLoginClass.TuDongTruyenNhan = false;
+            }
+        }
+
+        [Fact]
         public void DeletingTransferDetailsEmptiesTheList()
         {
             var log = new DTS_LOG_TRANSFER { FileName = "chi-tiet.dat", FileSize = "8", StartDate = DateTime.Now, EndDate = DateTime.Now, Type = 1, Status = 1, User = 1, BranchId_Sent = 1, BranchId_Receive = 1 };
@@ -314,6 +337,8 @@ namespace Cylavik.DTS.Tests
                 Ui.Click(form, "btn_Admin_LichSuHeThong_Xoa_Click");
                 Assert.Empty(form.ListToDataTable(Ui.Get<System.Collections.Generic.List<DTS_LOG_TRANFER_DETAIL>>(form, "listLog")).Rows);
             }
+            using (var form = (frmLogTransferDetail)Ui.Open(new frmLogTransferDetail(log.Id)))
+                Assert.Empty(form.ListToDataTable(Ui.Get<System.Collections.Generic.List<DTS_LOG_TRANFER_DETAIL>>(form, "listLog")).Rows);
         }
     }
 }

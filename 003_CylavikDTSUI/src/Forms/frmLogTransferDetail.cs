@@ -64,7 +64,9 @@ namespace Cylavik.DTS.UI.Forms
         private void frmLogTransferDetail_Load(object sender, EventArgs e)
         {
             LoadInfoFile();
-            listLog = logtransferdetailbo.GetByTranferLogId(LogTransferId);
+            // A transfer without detail rows (a sent file has none) gives an empty list, which
+            // export and delete then take as it is.
+            listLog = logtransferdetailbo.GetByTranferLogId(LogTransferId) ?? new List<DTS_LOG_TRANFER_DETAIL>();
             LoadDataToDataGridView(listLog);
         }
 
