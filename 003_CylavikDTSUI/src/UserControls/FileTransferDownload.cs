@@ -25,26 +25,6 @@ namespace Cylavik.DTS.UI.UserControls
         public string LocalSaveFolder { get; set; }
 
         /// <summary>
-        /// Synchronous form of doWork, in case your project is synchronous and you still
-        /// want to use this file transfer class.
-        /// </summary>
-        public void RunWorkerSync(DoWorkEventArgs e)
-        {
-            // As with RunWorkerAsync, an exception from OnDoWork reaches the completion event as
-            // its Error, instead of escaping into the caller's thread.
-            Exception error = null;
-            try
-            {
-                OnDoWork(e);
-            }
-            catch (Exception ex)
-            {
-                error = ex;
-            }
-            OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, error, false));
-        }
-
-        /// <summary>
         /// Runs the whole download: logs it locally and on the server, asks for chunks from Offset
         /// until the size the server gives, then optionally compares the hashes. The argument is
         /// the number of retries already made.

@@ -26,28 +26,6 @@ namespace Cylavik.DTS.UI.UserControls
 
 
         /// <summary>
-        /// Synchronous form of doWork, in case your project is synchronous and you still
-        /// want to use this file transfer class.
-        /// </summary>
-        /// <param name="e"></param>
-        public void RunWorkerSync(DoWorkEventArgs e)
-        {
-            // Runs on the calling thread and raises the completion event, never cancelled. As with
-            // RunWorkerAsync, an exception from OnDoWork ends the work and reaches that event as
-            // its Error, instead of escaping into the caller's thread.
-            Exception error = null;
-            try
-            {
-                OnDoWork(e);
-            }
-            catch (Exception ex)
-            {
-                error = ex;
-            }
-            OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, error, false));
-        }
-
-        /// <summary>
         /// Runs the whole upload: it opens local and server logs, sends chunks with per-chunk retry
         /// from Offset until end of file or cancel, then optionally checks hashes and archives the
         /// file. Failures inside the loop do not throw out of it; they are counted in NumSuccess
