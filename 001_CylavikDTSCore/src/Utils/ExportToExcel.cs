@@ -49,15 +49,13 @@ namespace Cylavik.DTS.Core.Utils
             Microsoft.VisualBasic.FileSystem.FileOpen(1, myFileName, Microsoft.VisualBasic.OpenMode.Output, Microsoft.VisualBasic.OpenAccess.Default, Microsoft.VisualBasic.OpenShare.Default, -1);
 
             string line = string.Empty;
-            DataColumn c;
             string colCaption;
             //print line for columns
 
             if (dgv != null)
             {
-                foreach (var oc in pDataTable.Columns)
+                foreach (DataColumn c in pDataTable.Columns)
                 {
-                    c = (DataColumn)oc;
                     // DoEvents is called inside each loop so the form keeps handling messages
                     // during a long export.
                     Application.DoEvents();
@@ -75,12 +73,9 @@ namespace Cylavik.DTS.Core.Utils
             }
             else
             {
-                foreach (var oC in pDataTable.Columns)
+                foreach (DataColumn c in pDataTable.Columns)
                 {
-                    c = (DataColumn)oC;
                     Application.DoEvents();
-                    colCaption = string.Empty;
-
                     colCaption = c.Caption;
                     line += colCaption + '\t'; //add vào
                 }
@@ -90,30 +85,29 @@ namespace Cylavik.DTS.Core.Utils
             Microsoft.VisualBasic.FileSystem.PrintLine(1, line); //In dòng này ra nơi khác. 
 
             //write row data to now file.
-            int iRow = 0;
+            int iColumn = 0;
             foreach (DataRow row in pDataTable.Rows)
             {
                 Application.DoEvents();
                 // The column counter restarts for each row and rises for every column, written or
-                // not, so row[iRow] stays aligned with the column being checked.
-                iRow = 0;
+                // not, so row[iColumn] stays aligned with the column being checked.
+                iColumn = 0;
                 line = string.Empty;
-                foreach (var ocol in pDataTable.Columns)
+                foreach (DataColumn c in pDataTable.Columns)
                 {
-                    c = (DataColumn)ocol;
                     // Only data columns that match a grid column by caption are written, so each
                     // data row keeps the same columns as the header line.
                     if (dgv != null && dgv.Columns[c.Caption] != null)
                     {
                         Application.DoEvents();
-                        line += (Microsoft.VisualBasic.Information.IsDBNull(row[iRow]) ? string.Empty : this.FormatCell(row[iRow])) + '\t';
+                        line += (Microsoft.VisualBasic.Information.IsDBNull(row[iColumn]) ? string.Empty : this.FormatCell(row[iColumn])) + '\t';
                     }
                     else if (dgv == null)
                     {
                         Application.DoEvents();
-                        line += (Microsoft.VisualBasic.Information.IsDBNull(row[iRow]) ? string.Empty : this.FormatCell(row[iRow])) + '\t';
+                        line += (Microsoft.VisualBasic.Information.IsDBNull(row[iColumn]) ? string.Empty : this.FormatCell(row[iColumn])) + '\t';
                     }
-                    iRow += 1;
+                    iColumn += 1;
                 }
                 Microsoft.VisualBasic.FileSystem.PrintLine(1, line); //ghi DATA từng dòng vào
             }
@@ -235,31 +229,30 @@ namespace Cylavik.DTS.Core.Utils
 
             foreach (var element in array)
             {
-                var first = element;
                 var row = dt.NewRow();
                 foreach (DataColumn column in dt.Columns)
                 {
-                    var objtype = first.GetType();
+                    var elementType = element.GetType();
                     // Each element is looked up by column name, so an element of another type gets
                     // values only for members with matching names.
-                    var mbrinfomat = objtype.GetMember(column.ColumnName);
+                    var members = elementType.GetMember(column.ColumnName);
                     object objvalue = null;
                     // When an element has no member with the column name, that cell keeps its
                     // default value.
-                    if (mbrinfomat.Length > 0)
+                    if (members.Length > 0)
                     {
-                        switch (mbrinfomat[0].MemberType)
+                        switch (members[0].MemberType)
                         {
                             case System.Reflection.MemberTypes.Property:
                                 {
-                                    var pi = ((System.Reflection.PropertyInfo)(mbrinfomat[0]));
+                                    var pi = ((System.Reflection.PropertyInfo)(members[0]));
                                     try
                                     {
-                                        objvalue = pi.GetValue(first, new object[0]);
+                                        objvalue = pi.GetValue(element, new object[0]);
                                     }
                                     catch (Exception)
                                     {
-                                        objvalue = pi.GetValue(first, null);
+                                        objvalue = pi.GetValue(element, null);
                                     }
 
                                     break;
@@ -267,8 +260,8 @@ namespace Cylavik.DTS.Core.Utils
 
                             case System.Reflection.MemberTypes.Field:
                                 {
-                                    var fix = ((System.Reflection.FieldInfo)(mbrinfomat[0]));
-                                    objvalue = fix.GetValue(first);
+                                    var field = ((System.Reflection.FieldInfo)(members[0]));
+                                    objvalue = field.GetValue(element);
                                     break;
                                 }
                             default:
