@@ -27,8 +27,7 @@ namespace Cylavik.DTS.Core.DAO
             get
             {
                 var objectContext = DAOScope.GetCurrentObjectContext<TObjectContext>();
-                var type = objectContext.GetType();
-                objectContext.MetadataWorkspace.LoadFromAssembly(type.Assembly);
+                objectContext.MetadataWorkspace.LoadFromAssembly(objectContext.GetType().Assembly);
                 return objectContext;
             }
         }
@@ -118,8 +117,7 @@ namespace Cylavik.DTS.Core.DAO
         /// <returns>Kết quả trả về là :<code>ObjectQuery})</code></returns>
         public IQueryable<TEntity> Search(string query)
         {
-            var objectQuery = new ObjectQuery<TEntity>(query, ObjectContext, MergeOption.NoTracking);
-            return objectQuery;
+            return new ObjectQuery<TEntity>(query, ObjectContext, MergeOption.NoTracking);
         }
 
         /// <summary>
@@ -127,8 +125,7 @@ namespace Cylavik.DTS.Core.DAO
         /// </summary>
         public void SaveChanges()
         {
-            var context = ObjectContext;
-            context.SaveChanges();
+            ObjectContext.SaveChanges();
         }
     }
 }
