@@ -22,8 +22,7 @@ namespace Cylavik.DTS.Data.DAO
         //getall
         public List<DTS_LICENSE> GetAll()
         {
-            ObjectSet<DTS_LICENSE> find = ObjectContext.DTS_LICENSE;
-            var query = from c in find select c;
+            var query = from c in ObjectContext.DTS_LICENSE select c;
             // Returns every licence ordered by Id, or null when the table is empty.
             if (query.Count() > 0)
                 return query.OrderBy(p => p.Id).ToList();

@@ -19,9 +19,7 @@ namespace Cylavik.DTS.Data.DAO
         {
             // Sorted newest first by Create_Date, so entries with equal dates have no fixed order
             // among themselves.
-            ObjectSet<DTS_LOG> log = ObjectContext.DTS_LOG;
-
-            var queryLog = from c in log select c;
+            var queryLog = from c in ObjectContext.DTS_LOG select c;
             if (queryLog.Count() > 0)
                 return queryLog.OrderByDescending(p => p.Create_Date).ToList();
 

@@ -21,7 +21,7 @@ namespace Cylavik.DTS.Data.DAO
                            where u.u.Id == formid && u.dtsRole.Id == role
                            select u.u;
             // Any link row counts; duplicates do not change the result.
-            return (listItem.Count() > 0 ? true : false);
+            return listItem.Count() > 0;
         }
         #endregion
     }
