@@ -51,9 +51,9 @@ namespace Cylavik.DTS.Tests
             Assert.True(branch.Id > 0);
             branch.Name = "Chi nhánh đã sửa";
             bo.Update(branch);
-            Assert.Equal("Chi nhánh đã sửa", bo.GetFormById(branch.Id).Name);
+            Assert.Equal("Chi nhánh đã sửa", bo.GetBranchById(branch.Id).Name);
             bo.Delete(branch);
-            Assert.Null(bo.GetFormById(branch.Id));
+            Assert.Null(bo.GetBranchById(branch.Id));
         }
 
         [Fact]
@@ -62,12 +62,12 @@ namespace Cylavik.DTS.Tests
             var dao = new BranchDAO();
             var branch = new DTS_BRANCH { Name = "Không phạm vi", Key = Unique("S"), Type = 9, Status = 1 };
             dao.Add(branch);
-            Assert.Equal("Không phạm vi", new BranchBO().GetFormById(branch.Id).Name);
+            Assert.Equal("Không phạm vi", new BranchBO().GetBranchById(branch.Id).Name);
             branch.Name = "Đã sửa ngoài phạm vi";
             dao.Update(branch);
-            Assert.Equal("Đã sửa ngoài phạm vi", new BranchBO().GetFormById(branch.Id).Name);
+            Assert.Equal("Đã sửa ngoài phạm vi", new BranchBO().GetBranchById(branch.Id).Name);
             dao.Delete(branch);
-            Assert.Null(new BranchBO().GetFormById(branch.Id));
+            Assert.Null(new BranchBO().GetBranchById(branch.Id));
             dao.Delete(branch);
         }
 
@@ -203,7 +203,7 @@ namespace Cylavik.DTS.Tests
 
             Assert.True(new Role_FormBO().CheckExistRole_Form(form.Id, role.Id));
             Assert.False(new Role_FormBO().CheckExistRole_Form(form.Id, 1));
-            Assert.True(new Role_FuncBO().CheckExistRole_Form(func.Id, role.Id));
+            Assert.True(new Role_FuncBO().CheckExistRole_Func(func.Id, role.Id));
             Assert.True(new User_RoleBO().CheckExistUser_Role(user.Username, role.Id));
             Assert.False(new User_RoleBO().CheckExistUser_Role(user.Username, 1));
             Assert.True(new User_RoleBO().CheckExistUser_Role("Administrator", 1));

@@ -120,12 +120,12 @@ namespace Cylavik.DTS.Tests
             frmRole_Form.LuuNhomQuyen(form.Id, new[] { 1 });
             frmRole_Func.LuuNhomQuyen(function.Id, new[] { 1 });
             Assert.True(new Role_FormBO().CheckExistRole_Form(form.Id, 1));
-            Assert.True(new Role_FuncBO().CheckExistRole_Form(function.Id, 1));
+            Assert.True(new Role_FuncBO().CheckExistRole_Func(function.Id, 1));
 
             frmRole_Form.LuuNhomQuyen(form.Id, new int[0]);
             frmRole_Func.LuuNhomQuyen(function.Id, new int[0]);
             Assert.False(new Role_FormBO().CheckExistRole_Form(form.Id, 1));
-            Assert.False(new Role_FuncBO().CheckExistRole_Form(function.Id, 1));
+            Assert.False(new Role_FuncBO().CheckExistRole_Func(function.Id, 1));
         }
 
         private static string Unique(string prefix)

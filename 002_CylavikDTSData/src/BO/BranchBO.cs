@@ -12,7 +12,7 @@ namespace Cylavik.DTS.Data.BO
         /// </summary>
         private readonly BranchDAO DAO = new BranchDAO();
 
-        public DTS_BRANCH GetFormById(int id)
+        public DTS_BRANCH GetBranchById(int id)
         {
             return this.DAO.GetBranchById(id);
         }

@@ -12,10 +12,7 @@ namespace Cylavik.DTS.Data.BO
         /// </summary>
         private readonly LicenseDAO DAO = new LicenseDAO();
 
-        /// <summary>
-        /// Despite the method name, this gets a licence by its id.
-        /// </summary>
-        public DTS_LICENSE GetFormById(int id)
+        public DTS_LICENSE GetById(int id)
         {
             return this.DAO.GetById(id);
         }

@@ -6,12 +6,12 @@ using Cylavik.DTS.Core.BO;
 namespace Cylavik.DTS.Data.BO
 {
     /// <summary>
-    /// Thin wrapper over ProcessDAO; GetFormById simply forwards to GetById despite its name.
+    /// Thin wrapper over ProcessDAO.
     /// </summary>
     public class ProcessBO : BaseBO<ProcessDAO, DTS_PROCESS>
     {
         private readonly ProcessDAO DAO = new ProcessDAO();
-        public DTS_PROCESS GetFormById(int id)
+        public DTS_PROCESS GetById(int id)
         {
             return DAO.GetById(id);
         }

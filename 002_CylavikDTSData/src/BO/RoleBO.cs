@@ -13,7 +13,7 @@ namespace Cylavik.DTS.Data.BO
     {
         private readonly RoleDAO DAO = new RoleDAO();
 
-        public DTS_ROLE GetFormById(int id)
+        public DTS_ROLE GetRoleById(int id)
         {
             return this.DAO.GetRoleById(id);
         }
@@ -26,7 +26,7 @@ namespace Cylavik.DTS.Data.BO
             return this.DAO.Search(keyword);
         }
 
-        public List<DTS_ROLE> GetAllForm()
+        public List<DTS_ROLE> GetAllRole()
         {
             return DAO.GetAllRole();
         }

@@ -12,7 +12,7 @@ namespace Cylavik.DTS.Data.BO
         /// <summary>
         /// Passes the arguments on in the order funcid, then role.
         /// </summary>
-        public bool CheckExistRole_Form(int funcid, int role)
+        public bool CheckExistRole_Func(int funcid, int role)
         {
             return DAO.CheckExistRole_Func(funcid, role);
         }

@@ -162,8 +162,8 @@ namespace Cylavik.DTS.UI.Forms
             for (int i = 0; i < list.Count; i++)
             {
                 dt.Rows.Add(dt.NewRow());
-                dt.Rows[i][0] = _branchBo.GetFormById(list[i].BranchId_Sent.Value).Name;
-                dt.Rows[i][1] = _branchBo.GetFormById(list[i].BranchId_Receive.Value).Name;
+                dt.Rows[i][0] = _branchBo.GetBranchById(list[i].BranchId_Sent.Value).Name;
+                dt.Rows[i][1] = _branchBo.GetBranchById(list[i].BranchId_Receive.Value).Name;
                 // These use Nullable.ToString, so a null date becomes an empty string instead of
                 // throwing.
                 dt.Rows[i][2] = list[i].StartDate.ToString();
@@ -221,8 +221,8 @@ namespace Cylavik.DTS.UI.Forms
             lblTenFile.Text = "Tên file: " + logtransfer.FileName;
             lblKichCo.Text = "Kích cỡ: " + logtransfer.FileSize;
             lblSoGoiTin.Text = "Số gói tin: " + logtransfer.Number;
-            lblChiNhanhGui.Text = "Chi nhánh gửi: " + branchBO.GetFormById(logtransfer.BranchId_Sent.Value).Name;
-            lblChiNhanhNhan.Text = "Chi nhánh nhận: " + branchBO.GetFormById(logtransfer.BranchId_Receive.Value).Name;
+            lblChiNhanhGui.Text = "Chi nhánh gửi: " + branchBO.GetBranchById(logtransfer.BranchId_Sent.Value).Name;
+            lblChiNhanhNhan.Text = "Chi nhánh nhận: " + branchBO.GetBranchById(logtransfer.BranchId_Receive.Value).Name;
         }
 
         private string returnStatus(int s)

@@ -102,7 +102,7 @@ namespace Cylavik.DTS.UI.Forms {
             CheckConnection();
             List<DTS_PROCESS> lstNghiepVu = processBo.GetAll();
             if (lstNghiepVu != null && lstNghiepVu.Count > 0) {
-                obj = processBo.GetFormById(lstNghiepVu[0].Id);
+                obj = processBo.GetById(lstNghiepVu[0].Id);
                 // ServerId is the process id on the server and is what getFilesList uses. Id is
                 // the local row id. A null ServerId throws here.
                 UserLoginClass.ProcessId = obj.ServerId.Value;
@@ -167,7 +167,7 @@ namespace Cylavik.DTS.UI.Forms {
                 // cleared then.
                 if (cmbNghiepVu.ValueMember == "Id") {
                     obj = new DTS_PROCESS();
-                    obj = processBo.GetFormById(int.Parse(cmbNghiepVu.SelectedValue.ToString()));
+                    obj = processBo.GetById(int.Parse(cmbNghiepVu.SelectedValue.ToString()));
                     UserLoginClass.ProcessId = obj.ServerId.Value;
                     UserLoginClass.ProcessIdClient = obj.Id;
                 }
@@ -381,8 +381,8 @@ namespace Cylavik.DTS.UI.Forms {
             result.Columns.Add("FileType", Type.GetType("System.String"));
             for (var i = 0; i < list.Count; i++) {
                 result.Rows.Add(result.NewRow());
-                result.Rows[i][0] = _branchBo.GetFormById(list[i].BranchId_Sent.Value).Name;
-                result.Rows[i][1] = _branchBo.GetFormById(list[i].BranchId_Receive.Value).Name;
+                result.Rows[i][0] = _branchBo.GetBranchById(list[i].BranchId_Sent.Value).Name;
+                result.Rows[i][1] = _branchBo.GetBranchById(list[i].BranchId_Receive.Value).Name;
                 result.Rows[i][2] = list[i].StartDate.ToString();
                 result.Rows[i][3] = list[i].EndDate.ToString();
                 result.Rows[i][4] = list[i].FileName;

@@ -281,7 +281,7 @@ namespace Cylavik.DTS.UI.Forms
             // Does nothing when no valid grid row has been entered yet.
             if (currentrow < 0 || currentrow >= dgvForm.Rows.Count) return;
             var idUser = dgvForm.Rows[currentrow].Cells[0].Value.ToString();
-            form = rolebo.GetFormById(int.Parse(idUser));
+            form = rolebo.GetRoleById(int.Parse(idUser));
             id = form.Id.ToString();
             txtNote.Text = form.Note;
             txtName.Text = form.Name;
@@ -324,7 +324,7 @@ namespace Cylavik.DTS.UI.Forms
                     //Duyệt từng menu để lấy thông tin
                     foreach (string groupId in lstFormIdRemoved)
                     {
-                        form = rolebo.GetFormById(int.Parse(groupId));
+                        form = rolebo.GetRoleById(int.Parse(groupId));
                         rolebo.Delete(form);
                     }
                     ActionLog.InsertLog(string.Format("Xóa bản ghi trong form {0}", "quản lý nhóm người dùng"), "Xóa " + lstFormIdRemoved.Count + " bản ghi", int.Parse(UserLoginClass.Id));
@@ -367,7 +367,7 @@ namespace Cylavik.DTS.UI.Forms
         /// <summary>Hiển thị lưới tìm kiếm với các điều kiện </summary> 
         private void GetAllData()
         {
-            listRole = rolebo.GetAllForm();
+            listRole = rolebo.GetAllRole();
             LoadDataToDataGridView(listRole);
         }
 

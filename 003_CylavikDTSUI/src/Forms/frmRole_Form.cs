@@ -30,7 +30,7 @@ namespace Cylavik.DTS.UI.Forms
             {
                 DTS_FORM form = new FormBO().GetFormById(formId);
                 lblTen.Text = form == null ? string.Empty : form.Name + " (" + form.Form_Name + ")";
-                List<DTS_ROLE> roles = new RoleBO().GetAllForm();
+                List<DTS_ROLE> roles = new RoleBO().GetAllRole();
                 dgvRole.Rows.Clear();
                 if (roles == null)
                     return;

@@ -30,7 +30,7 @@ namespace Cylavik.DTS.UI.Forms
             {
                 DTS_FUNCTION function = new FunctionBO().GetFunctionById(functionId);
                 lblTen.Text = function == null ? string.Empty : function.Name + " (" + function.Func_Name + ")";
-                List<DTS_ROLE> roles = new RoleBO().GetAllForm();
+                List<DTS_ROLE> roles = new RoleBO().GetAllRole();
                 dgvRole.Rows.Clear();
                 if (roles == null)
                     return;
@@ -39,7 +39,7 @@ namespace Cylavik.DTS.UI.Forms
                 for (int i = 0; i < roles.Count; i++)
                 {
                     dgvRole.Rows[i].Cells[0].Value = roles[i].Id;
-                    dgvRole.Rows[i].Cells[1].Value = role_funcBo.CheckExistRole_Form(functionId, roles[i].Id);
+                    dgvRole.Rows[i].Cells[1].Value = role_funcBo.CheckExistRole_Func(functionId, roles[i].Id);
                     dgvRole.Rows[i].Cells[2].Value = i + 1;
                     dgvRole.Rows[i].Cells[3].Value = roles[i].Name;
                     dgvRole.Rows[i].Cells[4].Value = roles[i].Note;

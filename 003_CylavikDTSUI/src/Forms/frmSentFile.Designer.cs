@@ -116,7 +116,7 @@ namespace Cylavik.DTS.UI.Forms
             List<DTS_PROCESS> listProcess = processBo.GetAll();
             if (listProcess != null)
             {
-                obj = processBo.GetFormById(listProcess[0].Id);
+                obj = processBo.GetById(listProcess[0].Id);
                 UserLoginClass.ProcessId = obj.ServerId.Value;
                 UserLoginClass.ProcessIdClient = obj.Id;
                 UserLoginClass.ProcessMa = obj.Ma;
@@ -379,8 +379,8 @@ namespace Cylavik.DTS.UI.Forms
             for (int i = 0; i < list.Count; i++)
             {
                 dt.Rows.Add(dt.NewRow());
-                dt.Rows[i][0] = _branchBo.GetFormById(list[i].BranchId_Sent.Value).Name; 
-                dt.Rows[i][1] = _branchBo.GetFormById(list[i].BranchId_Receive.Value).Name;
+                dt.Rows[i][0] = _branchBo.GetBranchById(list[i].BranchId_Sent.Value).Name; 
+                dt.Rows[i][1] = _branchBo.GetBranchById(list[i].BranchId_Receive.Value).Name;
                 dt.Rows[i][2] = list[i].StartDate.ToString();
                 dt.Rows[i][3] = list[i].EndDate.ToString();
                 dt.Rows[i][4] = list[i].FileName;
@@ -1241,7 +1241,7 @@ namespace Cylavik.DTS.UI.Forms
             {
                 if (cmbChiNhanNhan.ValueMember == "Id")
                 {
-                    DTS_BRANCH bobj = _branchBo.GetFormById(int.Parse(cmbChiNhanNhan.SelectedValue.ToString()));
+                    DTS_BRANCH bobj = _branchBo.GetBranchById(int.Parse(cmbChiNhanNhan.SelectedValue.ToString()));
                     UserLoginClass.BranchIdReceive = bobj.Id;
                     UserLoginClass.IdServerReceive = bobj.IdServer.ToString();
                     DTS_BRANCH centralBranch = _branchBo.GetDtsBranch(2, 1);
@@ -1269,7 +1269,7 @@ namespace Cylavik.DTS.UI.Forms
                 if (cmbNghiepVu.ValueMember == "Id")
                 {
                     obj = new DTS_PROCESS();
-                    obj = processBo.GetFormById(int.Parse(cmbNghiepVu.SelectedValue.ToString()));
+                    obj = processBo.GetById(int.Parse(cmbNghiepVu.SelectedValue.ToString()));
                     UserLoginClass.ProcessId = obj.ServerId.Value;
                     UserLoginClass.ProcessIdClient = obj.Id;
                     UserLoginClass.ProcessMa = obj.Ma;
