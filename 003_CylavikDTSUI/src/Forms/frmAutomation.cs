@@ -321,7 +321,7 @@ namespace Cylavik.DTS.UI.Forms
 				
 				// The id returned here ties every appended chunk and the final update to one
 				// server log entry.
-				int	idLogTransfer = dtsServices.addActionLogTransfer(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 1, 4);
+				int	idLogTransfer = dtsServices.addActionLogTransfer(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.UploadLarge, 4);
 				
 				
 				using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
@@ -382,7 +382,7 @@ namespace Cylavik.DTS.UI.Forms
 						{
 							if (UserLoginClass.SoLanGuiLaiNeuLoi != numRetryInLone)
 							{
-								dtsServices.addActionLogTransfer(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],DateTime.Now, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 1, 1);
+								dtsServices.addActionLogTransfer(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],DateTime.Now, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Processing);
 							}
 							numFail++;
 							// On an exception the stream is wound back so the same chunk is read
@@ -418,7 +418,7 @@ namespace Cylavik.DTS.UI.Forms
 						// Transfer Log ghi success
 						UpdateLogTransfer(logTransferObj, numberOfSend, numFail, 1, 0);
 						// Cập nhật lên Server
-						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 1, 3);
+						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Complete);
 						
 						try
 						{
@@ -444,7 +444,7 @@ namespace Cylavik.DTS.UI.Forms
 						UpdateLogTransfer(logTransferObj, numberOfSend, numFail, 2, 0);
 						
 						// Cập nhật lên Server
-						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 1, 2);
+						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),filename, filename.Split('.')[filename.Split('.').Length-1],datestarttransfer, true, DateTime.Now, true, (int) filelength ,filechunk.ToString(),numFail+numberOfSend, numberOfSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Faile);
 						e.Result = (uploadClass.ProcessName+" - Truyền thất bại file: " + filename);
 						return;
 					}
@@ -533,13 +533,12 @@ namespace Cylavik.DTS.UI.Forms
 				Data.Model.DTS_LOG_TRANSFER logTransferObj = CreateTransferLog(uploadClass.FileName, fileSizes.ToString(), DateTime.Now, fileChunkSize.ToString(),uploadClass.ProcessIdClient,1);
 				
 				DateTime datestart = DateTime.Now;
-				int	idLogTransfer = dtsServices.addActionLogTransfer(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,"0",numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 2, 4);
+				int	idLogTransfer = dtsServices.addActionLogTransfer(uploadClass.ProcessId, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,"0",numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, 4);
 
 				using (var fs = new System.IO.FileStream(pathToSave, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write))
 				{
 					// set the starting position of the stream to the chunk position
 					fs.Seek(fileChunkPosition, System.IO.SeekOrigin.Begin);
-					int num = 0;
 					// The loop ends when the received bytes reach the size reported by the server,
 					// or at an empty chunk. A failed chunk keeps the same position and is asked
 					// for again, until the failures pass the resend setting.
@@ -561,7 +560,6 @@ namespace Cylavik.DTS.UI.Forms
 							numFail ++;
 							if (numFail > UserLoginClass.SoLanGuiLaiNeuLoi) break;
 						}
-						num++;
 					}
 				}
 				
@@ -577,14 +575,14 @@ namespace Cylavik.DTS.UI.Forms
 						UpdateLogTransfer(logTransferObj, numSend, numFail, 1, 1);
 						
 						// Cập nhật lên Server
-						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,fileChunkSize.ToString(),numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 2, 3);
+						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,fileChunkSize.ToString(),numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, (int)TransferStatus.Status.Complete);
 					}
 					else {
 						// Transfer Log ghi fail
 						UpdateLogTransfer(logTransferObj, numSend, numFail, 2, 1);
 						
 						// Cập nhật lên Server
-						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,fileChunkSize.ToString(),numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, 2, 2);
+						dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), int.Parse(UserLoginClass.IdServerReceive),uploadClass.FileName, uploadClass.FileName.Split('.')[uploadClass.FileName.Split('.').Length-1],datestart, true, DateTime.Now, true, (int) fileSizes ,fileChunkSize.ToString(),numFail+numSend, numSend, numFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, (int)TransferStatus.Status.Faile);
 						g.Result = (uploadClass.ProcessName+" - Tải về thất bại file: " + uploadClass.FileName);
 						return;
 					}

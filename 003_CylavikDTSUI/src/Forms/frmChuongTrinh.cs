@@ -775,8 +775,8 @@ namespace Cylavik.DTS.UI.Forms
                                     {
                                         if (tempName.Equals("DD") || tempName.Equals("MM") || tempName.Equals("YY") || tempName.Equals("AN"))
                                         {
-                                            string v2 = fileName.Substring(0, Math.Min(2, fileName.Length));
-                                            if (!validateCode(tempName, v2))
+                                            string part = fileName.Substring(0, Math.Min(2, fileName.Length));
+                                            if (!validateCode(tempName, part))
                                             {
                                                 isMatch = false;
                                                 break;
@@ -788,8 +788,8 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("YY4") || tempName.Equals("AN4"))
                                         {
-                                            string v2 = fileName.Substring(0, Math.Min(4, fileName.Length));
-                                            if (!validateCode(tempName, v2))
+                                            string part = fileName.Substring(0, Math.Min(4, fileName.Length));
+                                            if (!validateCode(tempName, part))
                                             {
                                                 isMatch = false;
                                                 break;
@@ -801,8 +801,8 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("MDV"))
                                         {
-                                            string v2 = fileName.Substring(0, Math.Min(8, fileName.Length));
-                                            if (!validateCode(tempName, v2))
+                                            string part = fileName.Substring(0, Math.Min(8, fileName.Length));
+                                            if (!validateCode(tempName, part))
                                             {
                                                 isMatch = false;
                                                 break;
@@ -814,8 +814,8 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("AN3"))
                                         {
-                                            string v2 = fileName.Substring(0, Math.Min(3, fileName.Length));
-                                            if (!validateCode(tempName, v2))
+                                            string part = fileName.Substring(0, Math.Min(3, fileName.Length));
+                                            if (!validateCode(tempName, part))
                                             {
                                                 isMatch = false;
                                                 break;
@@ -827,8 +827,8 @@ namespace Cylavik.DTS.UI.Forms
                                         }
                                         if (tempName.Equals("N"))
                                         {
-                                            string v2 = fileName.Substring(0, Math.Min(1, fileName.Length));
-                                            if (!validateCode(tempName, v2))
+                                            string part = fileName.Substring(0, Math.Min(1, fileName.Length));
+                                            if (!validateCode(tempName, part))
                                             {
                                                 isMatch = false;
                                                 break;
@@ -1122,8 +1122,8 @@ namespace Cylavik.DTS.UI.Forms
                 {
                     return false;
                 }
-                int ennnumber = int.Parse(an);
-                if (ennnumber < 1 || ennnumber > 9)
+                int nnumber = int.Parse(an);
+                if (nnumber < 1 || nnumber > 9)
                 {
                     return false;
                 }
@@ -1283,10 +1283,10 @@ namespace Cylavik.DTS.UI.Forms
             {
                 DateTime dateStart = DateTime.Now;
                 DateTime chunkStart = DateTime.Now;
-                int successIdTemp;
+                int idLogTransfer;
 
                 // log
-                successIdTemp = dtsServices.addActionLogTransfer(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                idLogTransfer = dtsServices.addActionLogTransfer(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                     fileNameInProcess, fileNameInProcess.Split('.')[fileNameInProcess.Split('.').Length - 1],
                     chunkStart, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(), retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail,
                     int.Parse(UserLoginClass.Id), UserLoginClass.Username,
@@ -1309,9 +1309,9 @@ namespace Cylavik.DTS.UI.Forms
                         if (i != data.Length)
                         {
                             bytesInChunk = i;
-                            byte[] localDatabytesInChunk2 = new byte[i];
-                            Array.Copy(data, localDatabytesInChunk2, i);
-                            data = localDatabytesInChunk2;
+                            byte[] lastChunk = new byte[i];
+                            Array.Copy(data, lastChunk, i);
+                            data = lastChunk;
                         }
 
                         if (data.Length == 0)
@@ -1322,7 +1322,7 @@ namespace Cylavik.DTS.UI.Forms
 
                         try
                         {
-                            long dung;
+                            long chunkResult;
                             // A setting of zero means no resend: the chunk is still sent once.
                             if (UserLoginClass.SoLanGuiLaiNeuLoi >= 0)
                             {
@@ -1335,13 +1335,13 @@ namespace Cylavik.DTS.UI.Forms
                                 do
                                 {
                                     retryCount++;
-                                    dung = dtsServices.appendChunk(item.ProcessId, successIdTemp, int.Parse(UserLoginClass.IdServerSent),
+                                    chunkResult = dtsServices.appendChunk(item.ProcessId, idLogTransfer, int.Parse(UserLoginClass.IdServerSent),
                                         item.IdServerReceive, fileNameInProcess,
                                         fileNameInProcess.Split('.')[fileNameInProcess.Split('.').Length - 1], data,
                                         currentPosition, long.Parse(UserLoginClass.Id), UserLoginClass.Username);
-                                } while (dung != currentPosition && UserLoginClass.SoLanGuiLaiNeuLoi > retryCount);
+                                } while (chunkResult != currentPosition && UserLoginClass.SoLanGuiLaiNeuLoi > retryCount);
 
-                                if (dung == currentPosition)
+                                if (chunkResult == currentPosition)
                                     retryTotalSuccess++;
                                 else
                                 {
@@ -1390,21 +1390,21 @@ namespace Cylavik.DTS.UI.Forms
                 // moved, so the next tick sends it again.
                 if (UserLoginClass.TN_KiemTraToanVenDuLieu || currentPosition == fileSize)
                 {
-                    string rr = "";
+                    string serverHash = "";
                     string currentFileHash = CalcFileHash(uploadFile);
                     try
                     {
-                        rr = UserLoginClass.TN_KiemTraToanVenDuLieu ? dtsServices.checkFileHashUpload(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive, fileNameInProcess) : currentFileHash;
+                        serverHash = UserLoginClass.TN_KiemTraToanVenDuLieu ? dtsServices.checkFileHashUpload(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive, fileNameInProcess) : currentFileHash;
                     }
                     catch (Exception ex)
                     {
                         UpdateLogTransfer(obj, retryTotalSuccess, retryTotalFail, 0, 0);
                         LogService.Service.Error(ex.Message);
                     }
-                    if (currentFileHash == rr)
+                    if (currentFileHash == serverHash)
                     {
                         UpdateLogTransfer(obj, retryTotalSuccess, retryTotalFail, 1, 0);
-                        dtsServices.updateActionLogTransfer(successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                        dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                 fileNameInProcess, fileNameInProcess.Split('.')[fileNameInProcess.Split('.').Length - 1],
                 chunkStart, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(), retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail,
                 int.Parse(UserLoginClass.Id), UserLoginClass.Username,
@@ -1434,7 +1434,7 @@ namespace Cylavik.DTS.UI.Forms
                     {
                         //update
                         UpdateLogTransfer(obj, retryTotalSuccess, retryTotalFail, 2, 0);
-                        dtsServices.updateActionLogTransfer(successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                        dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                 fileNameInProcess, fileNameInProcess.Split('.')[fileNameInProcess.Split('.').Length - 1],
                 chunkStart, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(), retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail,
                 int.Parse(UserLoginClass.Id), UserLoginClass.Username,
@@ -1559,7 +1559,7 @@ namespace Cylavik.DTS.UI.Forms
 
             try
             {
-                int successIdTemp = dtsServices.addActionLogTransfer(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                int idLogTransfer = dtsServices.addActionLogTransfer(item.ProcessId, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                     item.FileName, item.FileName.Split('.')[item.FileName.Split('.').Length - 1], localDate, true, DateTime.Now, true, (int)fileSize, "0",
                     retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, (int)TransferStatus.Status.Processing);
                 using (FileStream fs = new FileStream(downloadLocation, FileMode.OpenOrCreate, FileAccess.Write))
@@ -1570,7 +1570,7 @@ namespace Cylavik.DTS.UI.Forms
                         DateTime chunkDatetime = DateTime.Now;
                         try
                         {
-                            byte[] data = dtsServices.downloadChunk(item.ProcessId, successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                            byte[] data = dtsServices.downloadChunk(item.ProcessId, idLogTransfer, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                                 item.FileName, item.FileName.Split('.')[item.FileName.Split('.').Length - 1], currentPosition, bytesInChunk, long.Parse(UserLoginClass.Id), UserLoginClass.Username);
 
                             // An empty chunk before the reported size means the server has no
@@ -1605,14 +1605,14 @@ namespace Cylavik.DTS.UI.Forms
                     {
                         //save db
                         UpdateLogTransfer(obj, retryTotalSuccess, retryTotalFail, 1, 1);
-                        dtsServices.updateActionLogTransfer(successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                        dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                 item.FileName, item.FileName.Split('.')[item.FileName.Split('.').Length - 1], localDate, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(),
                 retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, (int)TransferStatus.Status.Complete);
                     }
                     else
                     {
                         UpdateLogTransfer(obj, retryTotalSuccess, retryTotalFail, 2, 1);
-                        dtsServices.updateActionLogTransfer(successIdTemp, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
+                        dtsServices.updateActionLogTransfer(idLogTransfer, int.Parse(UserLoginClass.IdServerSent), item.IdServerReceive,
                 item.FileName, item.FileName.Split('.')[item.FileName.Split('.').Length - 1], localDate, true, DateTime.Now, true, (int)fileSize, bytesInChunk.ToString(),
                 retryTotalFail + retryTotalSuccess, retryTotalSuccess, retryTotalFail, int.Parse(UserLoginClass.Id), UserLoginClass.Username, (int)TransferType.Type.DownloadLarge, (int)TransferStatus.Status.Faile);
                         e.Result = item.ProcessName + " - Tải về thất bại file: " + item.FileName;

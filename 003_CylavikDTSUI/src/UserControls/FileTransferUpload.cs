@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Cylavik.DTS.Core.Utils;
+using Cylavik.DTS.UI.Class;
 using Cylavik.DTS.UI.DTSservices;
 using Cylavik.DTS.Data.BO;
 using Cylavik.DTS.Data.Model;
@@ -86,7 +87,7 @@ namespace Cylavik.DTS.UI.UserControls
                                                    NumSuccess,
                                                    NumFail,
                                                    int.Parse(UserLoginClass.Id),
-                                                   UserLoginClass.Username, 1, 1);
+                                                   UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Processing);
 
 
             FileStream fileStream = new FileStream(LocalFilePath, FileMode.Open, FileAccess.Read);
@@ -225,7 +226,7 @@ namespace Cylavik.DTS.UI.UserControls
                                                                     NumSuccess,
                                                                     NumFail,
                                                                     int.Parse(UserLoginClass.Id),
-                                                                    UserLoginClass.Username, 1, 1);
+                                                                    UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Processing);
                             }
                             catch (Exception)
                             {
@@ -328,7 +329,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                         NumSuccess,
                                                         NumFail,
                                                         int.Parse(UserLoginClass.Id),
-                                                        UserLoginClass.Username, 1, 3);
+                                                        UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Complete);
                         }
                         else
                         {
@@ -347,7 +348,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                         NumSuccess,
                                                         NumFail,
                                                         int.Parse(UserLoginClass.Id),
-                                                        UserLoginClass.Username, 1, 3);
+                                                        UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Complete);
                         }
                     }
                     catch (Exception ex)
@@ -402,7 +403,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                         NumSuccess,
                                                         NumFail,
                                                         int.Parse(UserLoginClass.Id),
-                                                        UserLoginClass.Username, 1, 2);
+                                                        UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Faile);
                         }
                         else
                         {
@@ -421,7 +422,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                        NumSuccess,
                                                        NumFail,
                                                        int.Parse(UserLoginClass.Id),
-                                                       UserLoginClass.Username, 1, 2);
+                                                       UserLoginClass.Username, (int)TransferType.Type.UploadLarge, (int)TransferStatus.Status.Faile);
                         }
                     }
                     catch (Exception ex)
