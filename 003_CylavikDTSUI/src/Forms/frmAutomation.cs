@@ -48,13 +48,13 @@ namespace Cylavik.DTS.UI.Forms
 				
 				// The callback is static but is added to the process-wide ServicePointManager
 				// event each time a form is built.
-				ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customXertificateValidation);
+				ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
 				
 				// The proxy is applied only when the login settings enable it.
 				if (dtsServices != null && UserLoginClass.Proxy_Use)
 				{
-					string addresUrl = "http://" + UserLoginClass.Proxy_Address + ":" + UserLoginClass.Proxy_Port;
-					WebProxy myProxy = new WebProxy(addresUrl, UserLoginClass.Proxy_Bypass,  UserLoginClass.BypassList);
+					string proxyURL = "http://" + UserLoginClass.Proxy_Address + ":" + UserLoginClass.Proxy_Port;
+					WebProxy myProxy = new WebProxy(proxyURL, UserLoginClass.Proxy_Bypass,  UserLoginClass.BypassList);
 					if (UserLoginClass.Proxy_Account)
 					{
 						myProxy.Credentials = new NetworkCredential(UserLoginClass.Proxy_Username,UserLoginClass.Proxy_Password); 
@@ -129,7 +129,7 @@ namespace Cylavik.DTS.UI.Forms
 		/// <summary>
 		/// Accepts a server certificate only when SslPolicyErrors reports no error at all.
 		/// </summary>
-		private static bool customXertificateValidation(object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, 
+		private static bool customCertificateValidation(object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, 
 			System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors error) {
 			return error == System.Net.Security.SslPolicyErrors.None; 
 		}
@@ -246,7 +246,6 @@ namespace Cylavik.DTS.UI.Forms
 				{
 					foreach (Upload uploadClass in lstUpload)
 					{
-						Upload up= uploadClass;
 						// The field holds only the most recently started worker, so StopUpload
 						// reaches that one alone.
 						workerUpload = new BackgroundWorker(); 
@@ -257,7 +256,7 @@ namespace Cylavik.DTS.UI.Forms
 						workerUpload.WorkerSupportsCancellation = true;
 						// All workers run at the same time on pool threads, each with its own
 						// Upload item.
-						workerUpload.RunWorkerAsync(up);
+						workerUpload.RunWorkerAsync(uploadClass);
 					}
 				}
 				if (lstDownload != null && lstDownload.Count > 0)
@@ -834,8 +833,8 @@ namespace Cylavik.DTS.UI.Forms
 					// "*" accepts any extension.
 					if (!formulaType.Trim().Equals("*"))
 					{
-						string formultatypecheckstr = ";" + formulaType.Trim() + ";";
-						if (formultatypecheckstr.ToLower().IndexOf(";" + fileExtUpload.ToLower() + ";") < 0)
+						string formulaTypeCheck = ";" + formulaType.Trim() + ";";
+						if (formulaTypeCheck.ToLower().IndexOf(";" + fileExtUpload.ToLower() + ";") < 0)
 						{
 							lstfilenameerror.Add("File truyền lên sai Kiểu của nghiệp vụ, vui lòng kiểm tra lại.");
 						}
@@ -860,7 +859,7 @@ namespace Cylavik.DTS.UI.Forms
 							if (!validate)
 							{
 								string temp = "";
-								bool validatevariavle = false;
+								bool validateVariable = false;
 								int j;
 								for (j = 0 ; j < otherFileArr[i].Length ; j ++)
 								{
@@ -871,7 +870,7 @@ namespace Cylavik.DTS.UI.Forms
 									// "BC0512". An unknown placeholder consumes nothing.
 									if (charI.Equals("{"))
 									{
-										validatevariavle = true;
+										validateVariable = true;
 									}
 									else {
 										if (charI.Equals("}"))
@@ -913,10 +912,10 @@ namespace Cylavik.DTS.UI.Forms
 												}
 											}
 											temp = "";
-											validatevariavle = false;
+											validateVariable = false;
 										}
 										else {
-											if (validatevariavle)
+											if (validateVariable)
 											{
 												temp += charI;
 											}

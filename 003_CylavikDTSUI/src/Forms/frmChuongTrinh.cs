@@ -47,7 +47,7 @@ namespace Cylavik.DTS.UI.Forms
                 // HTTPS call in the application. A new handler is added each time this form is
                 // constructed, for example after logging in again. The TLS handshake is accepted
                 // only when there are no policy errors.
-                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customXertificateValidation);
+                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);
 
                 if (dtsServices != null && UserLoginClass.Proxy_Use)
                 {
@@ -618,7 +618,7 @@ namespace Cylavik.DTS.UI.Forms
             }
         }
 
-        private static bool customXertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
+        private static bool customCertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
             return error == SslPolicyErrors.None;
         }

@@ -67,7 +67,7 @@ namespace Cylavik.DTS.UI.Forms {
             Activated += FrmChild_Activated;
             // This adds to a process-wide static callback on every construction. It accepts a
             // server certificate only when there are no SSL policy errors.
-            ServicePointManager.ServerCertificateValidationCallback += customXertificateValidation;
+            ServicePointManager.ServerCertificateValidationCallback += customCertificateValidation;
             if (dtsServices != null && UserLoginClass.Proxy_Use) {
                 var address = "http://" + UserLoginClass.Proxy_Address + ":" + UserLoginClass.Proxy_Port;
                 var proxyServer = new WebProxy(address, UserLoginClass.Proxy_Bypass, UserLoginClass.BypassList);
@@ -83,7 +83,7 @@ namespace Cylavik.DTS.UI.Forms {
             }
         }
 
-        private static bool customXertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error) {
+        private static bool customCertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error) {
             return error == SslPolicyErrors.None;
         }
 

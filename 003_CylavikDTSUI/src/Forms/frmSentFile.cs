@@ -48,7 +48,7 @@ namespace Cylavik.DTS.UI.Forms
             this.Activated += new EventHandler(FrmChild_Activated);
             
             // khai báo cho truyền chứng thực thông qua service
-            System.Net.ServicePointManager.ServerCertificateValidationCallback = System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, new System.Net.Security.RemoteCertificateValidationCallback(customXertificateValidation)) as System.Net.Security.RemoteCertificateValidationCallback;
+            System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
             if (dtsServices != null && UserLoginClass.Proxy_Use)
             {
                 string url = "http://" + UserLoginClass.Proxy_Address + ":" + UserLoginClass.Proxy_Port;
@@ -69,7 +69,7 @@ namespace Cylavik.DTS.UI.Forms
         #endregion
 
         #region *****Function tùy chỉnh Window*****
-        private static bool customXertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
+        private static bool customCertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
             return error == SslPolicyErrors.None;
         }
