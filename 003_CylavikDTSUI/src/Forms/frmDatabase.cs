@@ -121,9 +121,9 @@ namespace Cylavik.DTS.UI.Forms
                             if (!string.IsNullOrEmpty(listLog[i].Action_Note))
                             {
 
-                                string abc = listLog[i].Action_Note;
-                                int numFind = abc.IndexOf(':');
-                                dgvNhatKyHeThong.Rows[i].Cells[3].Value = abc.Substring(numFind, abc.Length - numFind).Trim(':').Trim();
+                                string note = listLog[i].Action_Note;
+                                int numFind = note.IndexOf(':');
+                                dgvNhatKyHeThong.Rows[i].Cells[3].Value = note.Substring(numFind, note.Length - numFind).Trim(':').Trim();
 
                                 if (listLog[i].Action_Note.IndexOf("Thành công") >= 0)
                                 {
@@ -454,8 +454,8 @@ namespace Cylavik.DTS.UI.Forms
                     try
                     {
                         myConn.Open();
-                        string query2 = "BACKUP DATABASE @database TO DISK = @fileName";
-                        SqlCommand backup = new SqlCommand(query2, myConn);
+                        string query = "BACKUP DATABASE @database TO DISK = @fileName";
+                        SqlCommand backup = new SqlCommand(query, myConn);
                         backup.Parameters.AddWithValue("@database", nameDatabase);
                         backup.Parameters.AddWithValue("@fileName", fileName);
                         backup.ExecuteNonQuery();
@@ -463,15 +463,15 @@ namespace Cylavik.DTS.UI.Forms
 
                         DateTime dt = DateTime.Now;
                         string name = "Truyen_Nhan_" + UserLoginClass.MaBranch + "_" + dt.Year + getNumberText(dt.Month) + getNumberText(dt.Day) + getNumberText(dt.Hour) + getNumberText(dt.Minute) + getNumberText(dt.Second);
-                        string path1 = "";
+                        string zipPath = "";
                         DirectoryInfo parent = Directory.GetParent(UserLoginClass.folder);
                         if (parent != null)
                         {
-                            path1 = parent.FullName + "\\" + name + ".zip";
+                            zipPath = parent.FullName + "\\" + name + ".zip";
                         }
                         else
                         {
-                            path1 = UserLoginClass.folder + "\\" + name + ".zip";
+                            zipPath = UserLoginClass.folder + "\\" + name + ".zip";
                         }
 
                         using (ZipFile zip = new ZipFile())
@@ -483,26 +483,26 @@ namespace Cylavik.DTS.UI.Forms
                                 {
                                     foreach (var dirname in directories)
                                     {
-                                        DirectoryInfo Dirinfo = new DirectoryInfo(dirname);
-                                        if (Dirinfo != null)
+                                        DirectoryInfo mainDirInfo = new DirectoryInfo(dirname);
+                                        if (mainDirInfo != null)
                                         {
                                             //lấy các file nằm trực tiếp trong folder chính
-                                            var subFiles = System.IO.Directory.GetFiles(Dirinfo.FullName);
+                                            var subFiles = System.IO.Directory.GetFiles(mainDirInfo.FullName);
                                             if (subFiles != null && subFiles.Length > 0)
                                             {
                                                 foreach (var subFile in subFiles)
                                                 {
-                                                    zip.AddFile(subFile, Dirinfo.Name);
+                                                    zip.AddFile(subFile, mainDirInfo.Name);
                                                 }
                                             }
 
                                             //lấy tất cả các folder có trong folder chính
-                                            var folders = System.IO.Directory.GetDirectories(Dirinfo.FullName);
+                                            var folders = System.IO.Directory.GetDirectories(mainDirInfo.FullName);
                                             if (folders != null && folders.Length > 0)
                                             {
-                                                foreach (var folerdir in folders)
+                                                foreach (var folderDir in folders)
                                                 {
-                                                    DirectoryInfo dirInfo = new DirectoryInfo(folerdir);
+                                                    DirectoryInfo dirInfo = new DirectoryInfo(folderDir);
                                                     if (dirInfo != null)
                                                     {
                                                         //lấy tất cả file có trong từng folder đó
@@ -511,12 +511,12 @@ namespace Cylavik.DTS.UI.Forms
                                                         {
                                                             foreach (var subFile2 in subFiles2)
                                                             {
-                                                                zip.AddFile(subFile2, Dirinfo.Name + "\\" + dirInfo.Name);
+                                                                zip.AddFile(subFile2, mainDirInfo.Name + "\\" + dirInfo.Name);
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            zip.AddDirectory(dirInfo.FullName, Dirinfo.Name + "\\" + dirInfo.Name);
+                                                            zip.AddDirectory(dirInfo.FullName, mainDirInfo.Name + "\\" + dirInfo.Name);
                                                         }
                                                     }
                                                 }
@@ -524,13 +524,13 @@ namespace Cylavik.DTS.UI.Forms
 
                                             if (subFiles.Length == 0 && folders.Length == 0)
                                             {
-                                                zip.AddDirectory(Dirinfo.FullName, Dirinfo.Name);
+                                                zip.AddDirectory(mainDirInfo.FullName, mainDirInfo.Name);
                                             }
                                         }
                                     }
                                 }
 
-                                zip.Save(path1);
+                                zip.Save(zipPath);
                             }
                             catch (Exception ex)
                             {
@@ -583,8 +583,8 @@ namespace Cylavik.DTS.UI.Forms
                         SqlCommand singleUserC = new SqlCommand(killPro, myConn);
                         singleUserC.ExecuteNonQuery();
 
-                        string query2 = "RESTORE DATABASE @database FROM DISK = @fileName WITH  FILE = 1,  NOUNLOAD,  STATS = 10";
-                        SqlCommand restore = new SqlCommand(query2, myConn);
+                        string query = "RESTORE DATABASE @database FROM DISK = @fileName WITH  FILE = 1,  NOUNLOAD,  STATS = 10";
+                        SqlCommand restore = new SqlCommand(query, myConn);
                         restore.Parameters.AddWithValue("@database", nameDatabase);
                         restore.Parameters.AddWithValue("@fileName", fileName);
                         restore.ExecuteNonQuery();

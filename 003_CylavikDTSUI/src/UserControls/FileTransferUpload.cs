@@ -46,7 +46,7 @@ namespace Cylavik.DTS.UI.UserControls
                 ChunkSize = 16 * 1024;
             // The configured size is captured before the loop can change ChunkSize, so the local
             // and server logs record the starting chunk size.
-            int chuncksize = ChunkSize;
+            int chunksize = ChunkSize;
             // A missing file only produces a log entry and a message. FileInfo.Length on the next
             // line then throws FileNotFoundException.
             if (!File.Exists(LocalFilePath))
@@ -61,7 +61,7 @@ namespace Cylavik.DTS.UI.UserControls
             // Set buffer size to chunk size
             byte[] buffer = new byte[ChunkSize];
             // Log file to database
-            DTS_LOG_TRANSFER logfile = CreateTransferLog(LocalFileName, maxFileSize.ToString(), DateTime.Now, chuncksize.ToString());
+            DTS_LOG_TRANSFER logfile = CreateTransferLog(LocalFileName, maxFileSize.ToString(), DateTime.Now, chunksize.ToString());
 
 
             DateTime chunkStart = DateTime.Now;
@@ -82,7 +82,7 @@ namespace Cylavik.DTS.UI.UserControls
                                                    DateTime.Now,
                                                    true,
                                                    (int)maxFileSize,
-                                                   chuncksize.ToString(),
+                                                   chunksize.ToString(),
                                                    NumFail + NumSuccess,
                                                    NumSuccess,
                                                    NumFail,
@@ -140,7 +140,7 @@ namespace Cylavik.DTS.UI.UserControls
                         long chunkResult = Offset;
 
                         // Upload the chunk 
-                        // Send gui lhi: a setting of zero means no resend, and the chunk is still
+                        // Resend: a setting of zero means no resend, and the chunk is still
                         // sent once.
                         if (UserLoginClass.SoLanGuiLaiNeuLoi >= 0)
                         {
@@ -324,7 +324,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                         DateTime.Now,
                                                         true,
                                                         (int)maxFileSize,
-                                                        chuncksize.ToString(),
+                                                        chunksize.ToString(),
                                                         NumFail + NumSuccess,
                                                         NumSuccess,
                                                         NumFail,
@@ -343,7 +343,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                         DateTime.Now,
                                                         true,
                                                         (int)maxFileSize,
-                                                        chuncksize.ToString(),
+                                                        chunksize.ToString(),
                                                         NumFail + NumSuccess,
                                                         NumSuccess,
                                                         NumFail,
@@ -398,7 +398,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                         DateTime.Now,
                                                         true,
                                                         (int)maxFileSize,
-                                                        chuncksize.ToString(),
+                                                        chunksize.ToString(),
                                                         NumFail + NumSuccess,
                                                         NumSuccess,
                                                         NumFail,
@@ -417,7 +417,7 @@ Server hash: {1}", LocalFileHash, RemoteFileHash);
                                                        DateTime.Now,
                                                        true,
                                                        (int)maxFileSize,
-                                                       chuncksize.ToString(),
+                                                       chunksize.ToString(),
                                                        NumFail + NumSuccess,
                                                        NumSuccess,
                                                        NumFail,
